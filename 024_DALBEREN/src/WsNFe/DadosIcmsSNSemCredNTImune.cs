@@ -1,0 +1,45 @@
+namespace DALBEREN.WsNFe {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class DadosIcmsSNSemCredNTImune {
+        
+        private OrigemMercadoria origemMercadoriaField;
+        
+        private string codigoSituacaoOperacaoSimplesNacionalField;
+        
+        private int icmsIdField;
+        
+        public OrigemMercadoria origemMercadoria {
+            get {
+                return this.origemMercadoriaField;
+            }
+            set {
+                this.origemMercadoriaField = value;
+            }
+        }
+        
+        public string codigoSituacaoOperacaoSimplesNacional {
+            get {
+                return this.codigoSituacaoOperacaoSimplesNacionalField;
+            }
+            set {
+                this.codigoSituacaoOperacaoSimplesNacionalField = value;
+            }
+        }
+        
+        public int icmsId {
+            get {
+                return this.icmsIdField;
+            }
+            set {
+                this.icmsIdField = value;
+            }
+        }
+    }
+}
