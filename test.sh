@@ -1,0 +1,32 @@
+#!/usr/bin/env bash
+# Installs what is missing, starts PostgreSQL, creates the database, builds everything and runs the tests.
+set -eu
+cd "$(dirname "$0")"
+. ./db.sh
+
+pacotes="mono-devel libmono-system-windows-forms4.0-cil libmono-system-web-services4.0-cil libgdiplus xvfb xauth postgresql gcc"
+faltam=""
+for p in $pacotes; do dpkg -s "$p" >/dev/null 2>&1 || faltam="$faltam $p"; done
+if [ -n "$faltam" ]; then
+  apt-get update -qq
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $faltam >/dev/null
+fi
+
+iniciar_banco
+dotnet build Enterprise.sln -nologo -v q -clp:ErrorsOnly
+
+runner=$(ls -d "$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+saida=$(mktemp)
+set +e
+MONO_IOMAP=all xvfb-run -a mono "$runner" bin/tests/Tests.dll -parallel none -noshadow 2>&1 | tee "$saida"
+set -e
+resumo=$(grep -E 'Total: [0-9]+' "$saida" | tail -1)
+rm -f "$saida"
+total=$(echo "$resumo" | sed -E 's/.*Total: ([0-9]+).*/\1/')
+erros=$(echo "$resumo" | sed -E 's/.*Errors: ([0-9]+).*/\1/')
+falhas=$(echo "$resumo" | sed -E 's/.*Failed: ([0-9]+).*/\1/')
+pulados=$(echo "$resumo" | sed -E 's/.*Skipped: ([0-9]+).*/\1/')
+[ -n "$resumo" ] || { total=0; erros=1; falhas=0; pulados=0; }
+falhas=$((falhas + erros))
+echo "$((total - falhas - pulados)) passed, $falhas failed"
+[ "$falhas" -eq 0 ] && [ "$total" -gt 0 ]
