@@ -13,6 +13,8 @@ if [ -n "$faltam" ]; then
 fi
 
 iniciar_banco
+su postgres -c "dropdb --if-exists dalberen_teste"
+criar_banco dalberen_teste
 dotnet build Enterprise.sln -nologo -v q -clp:ErrorsOnly
 
 runner=$(ls -d "$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)

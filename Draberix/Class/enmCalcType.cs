@@ -1,0 +1,10 @@
+namespace Draberix.Class
+{
+    public enum enmCalcType
+    {
+        SemTratamento,
+        round,
+        Round = round,
+        Truncate
+    }
+}

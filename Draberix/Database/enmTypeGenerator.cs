@@ -1,0 +1,10 @@
+namespace Draberix.Database
+{
+    public enum enmTypeGenerator
+    {
+        Cod,
+        Incremental = Cod,
+        SINGLE = Cod,
+        NEXT = Cod
+    }
+}
