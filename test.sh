@@ -17,10 +17,11 @@ su postgres -c "dropdb --if-exists dalberen_teste"
 criar_banco dalberen_teste
 dotnet build Enterprise.sln -nologo -v q -clp:ErrorsOnly
 
-runner=$(ls -d "$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+cp bin/libWriteFile.so bin/tests/
+cp "$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')"/xunit.runner.console/2.9.3/tools/net48/* bin/tests/
 saida=$(mktemp)
 set +e
-MONO_IOMAP=all xvfb-run -a mono "$runner" bin/tests/Tests.dll -parallel none -noshadow 2>&1 | tee "$saida"
+LANG=pt_BR.UTF-8 MONO_IOMAP=all xvfb-run -a mono bin/tests/xunit.console.exe bin/tests/Tests.dll -parallel none -noshadow 2>&1 | tee "$saida"
 set -e
 resumo=$(grep -E 'Total: [0-9]+' "$saida" | tail -1)
 rm -f "$saida"

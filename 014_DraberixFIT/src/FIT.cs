@@ -171,10 +171,8 @@ namespace Draberix.FIT
             string arquivo = "";
 
             // NrLinha counts the header line here. It is incremented once for each record that is
-            // written, and the trailer reports the total. The counter is a field and is never
-            // reset, so a second call on the same instance continues the count from where the
-            // first call stopped.
-            NrLinha++;
+            // written, and the trailer reports the total.
+            NrLinha = 1;
             arquivo = arquivo + "HEADER|1.21" + endln;
 
             /* EMITENTE */
@@ -194,7 +192,7 @@ namespace Draberix.FIT
             "  C.CEP, C.FONE,  " +
             "  F.IDNFFAT, F.SERIE, F.CODNOTA, F.DTEMISSAO, F.DTSAIDA, F.HRSAIDA,  " +
             "  F.TIPOES, F.CODTRANS, F.TOTVLRMERCADORIAS, F.TOTVLRSERVICOS, F.TOTBASEICMS," +
-            "  F.TOTVLRICMS, F.TOTBASEICMSSUBST, F.TOTVLRICMSSUBST, F.TOTVLRFRETE, F.TOTVLRSEGURO, F.VLRDESCGERAL, F.TOTVLRIPI, F.TOTVLROUTRASDESP, F.TOTVLRNOTA, F.OBSNOTA, F.PLACATRANS " +
+            "  F.TOTVLRICMS, F.TOTBASEICMSSUBST, F.TOTVLRICMSSUBST, F.TOTVLRFRETE, F.TOTVLRSEGURO, F.VLRDESCGERAL, F.TOTVLRIPI, F.TOTVLROUTRASDESP, F.TOTVLRNOTA, F.OBSNOTA, F.PLACATRANS, F.CONTAFRETE " +
             " FROM NFFAT F " +
             " INNER JOIN CDCLIENTES C ON C.CODCLI = F.CODCLI " +
             " WHERE F.IDNFFAT = " + IdNfFat.ToString()

@@ -69,6 +69,12 @@ namespace Draberix.Sql_Assistant
 
         public bool Insert(out int id, string chave)
         {
+            int i = campos.IndexOf(chave.ToUpper());
+            if (i >= 0)
+            {
+                campos.RemoveAt(i);
+                valores.RemoveAt(i);
+            }
             object r = Executar("INSERT INTO " + Table + " (" + string.Join(", ", campos) + ") VALUES (" + Parametros() + ") RETURNING " + chave);
             id = r == null ? 0 : Convert.ToInt32(r);
             return r != null;

@@ -1,10 +1,16 @@
-/* Stand-in for the native WriteFile.dll: Write(file, text) writes the text to the file, replacing it. Returns 1 on success, 0 on failure. */
+/* Stand-in for the native WriteFile.dll: Write(file, text) writes the text to the file, replacing it; backslashes in the path are taken as folder separators, as Windows does. Returns 1 on success, 0 on failure. */
 #include <stdio.h>
+#include <stdlib.h>
 #include <string.h>
 
 int Write(const char *arquivo, const char *texto)
 {
-    FILE *f = fopen(arquivo, "wb");
+    char *caminho = strdup(arquivo);
+    for (char *c = caminho; *c; c++)
+        if (*c == '\\')
+            *c = '/';
+    FILE *f = fopen(caminho, "wb");
+    free(caminho);
     if (f == NULL)
         return 0;
     size_t n = strlen(texto);
