@@ -2,16 +2,9 @@
 # Installs what is missing, starts PostgreSQL, creates the database, builds everything and runs the tests.
 set -eu
 cd "$(dirname "$0")"
-. ./db.sh
+. ./comum.sh
 
-pacotes="mono-devel libmono-system-windows-forms4.0-cil libmono-system-web-services4.0-cil libgdiplus xvfb xauth postgresql gcc"
-faltam=""
-for p in $pacotes; do dpkg -s "$p" >/dev/null 2>&1 || faltam="$faltam $p"; done
-if [ -n "$faltam" ]; then
-  apt-get update -qq
-  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $faltam >/dev/null
-fi
-
+instalar_pacotes
 iniciar_banco
 su postgres -c "dropdb --if-exists dalberen_teste"
 criar_banco dalberen_teste

@@ -448,7 +448,7 @@ namespace DALBEREN
       {
         // Items are left out of the COFINS total by the same rule as the PIS total: a listed CST
         // id or CFOP 5929 or 6929 adds zero, anything else adds VlrCOFINS.
-        TOTALCOFINS += lstIdsCofins.Exists((string i) => i == item.Tab.IdCSTPIS.ToString()) || item.Tab.CODCFOP == "5929" || item.Tab.CODCFOP == "6929" ? 0 : item.Tab.VlrCOFINS;
+        TOTALCOFINS += lstIdsCofins.Exists((string i) => i == item.Tab.IdCSTCOFINS.ToString()) || item.Tab.CODCFOP == "5929" || item.Tab.CODCFOP == "6929" ? 0 : item.Tab.VlrCOFINS;
       });
 
       // Likewise the stored COFINS total always comes from the items, not from Tab.

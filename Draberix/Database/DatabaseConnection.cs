@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using Draberix.Class;
 using Draberix.Log_Events;
@@ -30,16 +31,16 @@ namespace Draberix.Database
         public DatabaseConnection(string baseType, string database, string server, string user, string password)
         {
             Param cfg = new Param(Path.Combine(Path.GetDirectoryName(typeof(DatabaseConnection).Assembly.Location), "Config.xml"));
-            BaseType = baseType ?? Valor(cfg, "BASETYPE", "PostgreSQL");
-            DatabaseName = database ?? Valor(cfg, "BANCO", "dalberen");
-            ServerName = server ?? Valor(cfg, "SERVIDOR", "127.0.0.1");
+            BaseType = baseType ?? Config(cfg, "BASETYPE", "PostgreSQL");
+            DatabaseName = database ?? Config(cfg, "BANCO", "dalberen");
+            ServerName = server ?? Config(cfg, "SERVIDOR", "127.0.0.1");
             NpgsqlConnectionStringBuilder csb = new NpgsqlConnectionStringBuilder();
             string[] servidor = ServerName.Split(':');
             csb.Host = servidor[0];
-            csb.Port = servidor.Length > 1 ? int.Parse(servidor[1]) : ConvertValue.ToInt(Valor(cfg, "PORTA", "5432"));
+            csb.Port = servidor.Length > 1 ? int.Parse(servidor[1]) : ConvertValue.ToInt(Config(cfg, "PORTA", "5432"));
             csb.Database = DatabaseName;
-            csb.Username = user ?? Valor(cfg, "USUARIO", "dalberen");
-            csb.Password = password ?? Valor(cfg, "SENHA", "");
+            csb.Username = user ?? Config(cfg, "USUARIO", "dalberen");
+            csb.Password = password ?? Config(cfg, "SENHA", "");
             conexao = new NpgsqlConnection(csb.ConnectionString);
             try
             {
@@ -53,7 +54,7 @@ namespace Draberix.Database
             }
         }
 
-        private static string Valor(Param cfg, string chave, string padrao)
+        private static string Config(Param cfg, string chave, string padrao)
         {
             string valor = cfg.Key(chave).ToString();
             return valor == "" ? padrao : valor;
@@ -79,16 +80,22 @@ namespace Draberix.Database
             NpgsqlCommand cmd = new NpgsqlCommand(SqlServer.TSql.Converter(sql), Abrir());
             for (int i = 0; parametros != null && i < parametros.Count; i++)
             {
-                cmd.Parameters.Add(new NpgsqlParameter("p" + i, NpgsqlDbType.Unknown) { Value = parametros[i] ?? DBNull.Value });
+                object valor = parametros[i] == null ? (object)DBNull.Value : Convert.ToString(parametros[i], CultureInfo.InvariantCulture);
+                cmd.Parameters.Add(new NpgsqlParameter("p" + i, NpgsqlDbType.Unknown) { Value = valor });
             }
             return cmd;
         }
 
         public ConvertValue SQL(string sql)
         {
+            return Valor(sql);
+        }
+
+        internal ConvertValue Valor(string sql, params object[] parametros)
+        {
             try
             {
-                using (NpgsqlCommand cmd = Comando(sql))
+                using (NpgsqlCommand cmd = Comando(sql, parametros))
                 {
                     return new ConvertValue(cmd.ExecuteScalar());
                 }
@@ -107,10 +114,15 @@ namespace Draberix.Database
 
         public DataSet AsDataset(string sql, string tabela)
         {
+            return Consultar(sql, tabela);
+        }
+
+        internal DataSet Consultar(string sql, string tabela, params object[] parametros)
+        {
             DataSet ds = new DataSet();
             try
             {
-                using (NpgsqlCommand cmd = Comando(sql))
+                using (NpgsqlCommand cmd = Comando(sql, parametros))
                 using (NpgsqlDataAdapter da = new NpgsqlDataAdapter(cmd))
                 {
                     da.Fill(ds, tabela);

@@ -1,4 +1,15 @@
-# Starts PostgreSQL 15 and creates a database (owner and password "dalberen") from 024_DALBEREN/db/ when it is missing.
+# Shared by test.sh and start.sh: installs what is missing, starts PostgreSQL 15 and creates a database
+# (owner and password "dalberen") from 024_DALBEREN/db/ when it is missing.
+instalar_pacotes() {
+  pacotes="mono-devel libmono-system-windows-forms4.0-cil libmono-system-web-services4.0-cil libgdiplus xvfb xauth postgresql gcc"
+  faltam=""
+  for p in $pacotes; do dpkg -s "$p" >/dev/null 2>&1 || faltam="$faltam $p"; done
+  if [ -n "$faltam" ]; then
+    apt-get update -qq
+    DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $faltam >/dev/null
+  fi
+}
+
 iniciar_banco() {
   pg_ctlcluster 15 main status >/dev/null 2>&1 || pg_ctlcluster 15 main start
   su postgres -c "psql -q -c \"DO \\\$\\\$BEGIN IF NOT EXISTS (SELECT 1 FROM pg_roles WHERE rolname='dalberen') THEN CREATE ROLE dalberen LOGIN PASSWORD 'dalberen'; END IF; END\\\$\\\$\""

@@ -1,0 +1,103 @@
+using System;
+
+namespace DALBEREN
+{
+  [Serializable]
+  public class NFFATITEM
+  {
+    public int IDNFFATITEM { get; set; }
+    public int IDNFFAT { get; set; }
+    public string IDTELA { get; set; }
+    public int IDREF { get; set; }
+    public int IDITEM { get; set; }
+    public string STATUS { get; set; }
+    public int NRPAGINA { get; set; }
+    public string CODBARRA { get; set; }
+    public int CODPROD { get; set; }
+    public string DESCRICAO { get; set; }
+    public string UNIDADE { get; set; }
+    public string CODNCM { get; set; }
+    public string CODCFOP { get; set; }
+    public int CODVEND { get; set; }
+    public string NOMEVENDEDOR { get; set; }
+    public decimal QTDE { get; set; }
+    public decimal PRECOVEND { get; set; }
+    public decimal VLRLIQUNIT { get; set; }
+    public decimal VLRTOTAL { get; set; }
+    public decimal PERCDESCUNIT { get; set; }
+    public decimal VLRDESCUNIT { get; set; }
+    public decimal PERCACRESUNIT { get; set; }
+    public decimal VLRACRESUNIT { get; set; }
+    public int CODTRIB { get; set; }
+    public string SITTRIB { get; set; }
+    public string CSOSN { get; set; }
+    public int ORIGEM { get; set; }
+    public int CODCLASSIPI { get; set; }
+    public bool ISS { get; set; }
+    public bool REDDENTRO { get; set; }
+    public bool REDFORA { get; set; }
+    public bool SUBSAIDA { get; set; }
+    public bool SETA_TRIB_DIFERIMENTO { get; set; }
+    public int? MODALIDADEBC { get; set; }
+    public int? MODALIDADEBCST { get; set; }
+    public decimal BASEICMS { get; set; }
+    public decimal ALIQICMS { get; set; }
+    public decimal VLRICMS { get; set; }
+    public decimal PERCREDUC { get; set; }
+    public decimal PERCREDUCST { get; set; }
+    public decimal PERCVLRADICST { get; set; }
+    public decimal BASESUBST { get; set; }
+    public decimal ALIQSUBST { get; set; }
+    public decimal VLRSUBST { get; set; }
+    public decimal BASEIPI { get; set; }
+    public decimal ALIQIPI { get; set; }
+    public decimal VLRIPI { get; set; }
+    public decimal BASEISS { get; set; }
+    public decimal ALIQISS { get; set; }
+    public decimal VLRISS { get; set; }
+    public decimal VLRICMSDESON { get; set; }
+    public int MOTIVO_DESONERACAO_ICMS { get; set; }
+    public decimal PERCDIF { get; set; }
+    public decimal VLRICMSDIF { get; set; }
+    public decimal VLRICMSOP { get; set; }
+    public int? CSTPARTILHA { get; set; }
+    public int? CSTREPASSE { get; set; }
+    public decimal PERC_BC_OPERACAO_PROPRIA { get; set; }
+    public string UF_DEVIDO_ICMS_RETIDO_ST { get; set; }
+    public decimal ALIQUOTA_CREDITO_ICMS_SN { get; set; }
+    public decimal VLR_CREDITO_ICMS_SN { get; set; }
+    public decimal VLR_BC_ICMSST_RETIDO_UF_REMETENTE { get; set; }
+    public decimal VLR_ICMSST_RETIDO_UF_REMETENTE { get; set; }
+    public decimal VLR_BC_ICMSST_UF_DESTINO { get; set; }
+    public decimal VLR_ICMSST_UF_DESTINO { get; set; }
+    public decimal ALIQ_FCP { get; set; }
+    public decimal VLRFCP { get; set; }
+    public decimal ALIQ_FCPST { get; set; }
+    public decimal VLRFCPST { get; set; }
+    public decimal ALI_IPI_DEVOLUCAO { get; set; }
+    public decimal VLR_IPI_DEVOLUCAO { get; set; }
+    public decimal PERC_PRODUTO_DEVOLUCAO { get; set; }
+    public int IdCSTPIS { get; set; }
+    public decimal BASEPIS { get; set; }
+    public decimal PERCPIS { get; set; }
+    public decimal VlrPIS { get; set; }
+    public int COD_NAT_BC_CRED_PIS { get; set; }
+    public int COD_TIPO_CREDITO_PIS { get; set; }
+    public int NAT_RECEITA_PIS { get; set; }
+    public int IdCSTCOFINS { get; set; }
+    public decimal BASECOFINS { get; set; }
+    public decimal PERCCOFINS { get; set; }
+    public decimal VlrCOFINS { get; set; }
+    public int COD_NAT_BC_CRED_COFINS { get; set; }
+    public int COD_TIPO_CREDITO_COFINS { get; set; }
+    public int NAT_RECEITA_COFINS { get; set; }
+    public string IND_MOV { get; set; }
+    public string CODBENEF { get; set; }
+    public string NUMPEDCOMPRA { get; set; }
+    public int NUMITEMPEDCOMPRA { get; set; }
+    public string NRSERIE { get; set; }
+    public string RECEITA { get; set; }
+    public string OBSNFFATITEM { get; set; }
+    public int? CODUSUARIO_ALTER_CALC { get; set; }
+  }
+}

@@ -1,0 +1,8 @@
+using System.ComponentModel;
+
+namespace Draberix.Controls.AccessControl
+{
+    public class talsatorAccess_Server : Component
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Draberix.Controls
+{
+    public enum enmBackColorStyle
+    {
+        ListView
+    }
+}

@@ -1,0 +1,6 @@
+namespace Draberix.Controls
+{
+    public class kcmListview : talsatorListview
+    {
+    }
+}

@@ -1,0 +1,4 @@
+namespace Draberix.Forms
+{
+    public delegate void InsertEventHandler(out int Code);
+}

@@ -1,0 +1,8 @@
+namespace Draberix.Solus
+{
+    public class Controle
+    {
+        public string Campo;
+        public string Valor;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Draberix.Solus.Param
+{
+    public enum enmAmbienteNFE
+    {
+        Producao,
+        Homologacao
+    }
+}

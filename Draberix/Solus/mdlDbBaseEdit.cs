@@ -1,0 +1,8 @@
+using Draberix.Models;
+
+namespace Draberix.Solus
+{
+    public class mdlDbBaseEdit : mdlBaseEdit
+    {
+    }
+}
