@@ -12,10 +12,22 @@ namespace Tests
     {
         public static List<string> Mensagens = new List<string>();
 
-        public static void Durante(Action chamada, params Func<Form, bool>[] passos)
+        public class Passo
+        {
+            public Func<Form, bool> Quando;
+            public Action<Form> Faca;
+
+            public Passo(Func<Form, bool> quando, Action<Form> faca)
+            {
+                Quando = quando;
+                Faca = faca;
+            }
+        }
+
+        public static void Durante(Action chamada, params Passo[] passos)
         {
             Mensagens.Clear();
-            var pendentes = new List<Func<Form, bool>>(passos);
+            var pendentes = new List<Passo>(passos);
             var timer = new Timer { Interval = 150 };
             timer.Tick += (s, e) =>
             {
@@ -29,9 +41,11 @@ namespace Tests
                         f.Close();
                         return;
                     }
-                    if (pendentes.Count > 0 && f.Visible && pendentes[0](f))
+                    if (pendentes.Count > 0 && f.Visible && pendentes[0].Quando(f))
                     {
+                        Passo passo = pendentes[0];
                         pendentes.RemoveAt(0);
+                        f.BeginInvoke(passo.Faca, f);
                         return;
                     }
                 }
