@@ -160,6 +160,12 @@ namespace Draberix.Database
             }
         }
 
+        public string getDbDateValue(enmTypeDateField tipo, DateTime data)
+        {
+            string formato = tipo == enmTypeDateField.Date ? "yyyy-MM-dd" : tipo == enmTypeDateField.Time ? "HH:mm:ss" : "yyyy-MM-dd HH:mm:ss";
+            return data.ToString(formato, CultureInfo.InvariantCulture);
+        }
+
         public DateTime DateTimeServer()
         {
             return SQL("SELECT LOCALTIMESTAMP").ToDateTime();

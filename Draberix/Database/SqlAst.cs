@@ -81,11 +81,21 @@ namespace Draberix.Database
             return Executar("UPDATE " + Table + " SET " + string.Join(", ", sets) + " " + condicao) != null;
         }
 
+        public bool Delete(string condicao)
+        {
+            return Executar("DELETE FROM " + Table + " " + condicao, null) != null;
+        }
+
         private object Executar(string sql)
+        {
+            return Executar(sql, valores);
+        }
+
+        private object Executar(string sql, List<object> parametros)
         {
             try
             {
-                using (var cmd = db.Comando(sql, valores))
+                using (var cmd = db.Comando(sql, parametros))
                 {
                     return cmd.ExecuteScalar() ?? DBNull.Value;
                 }

@@ -1,0 +1,10 @@
+namespace Draberix.Solus.EFD.PisCofins
+{
+    public enum CFOPReceita
+    {
+        Indefinido,
+        Receita,
+        Despesa,
+        TermoAditivo
+    }
+}

@@ -1,0 +1,10 @@
+namespace Draberix.Solus.EFD.PisCofins
+{
+    public enum CFOPTipoES
+    {
+        Indefinido,
+        Entrada,
+        Saida,
+        Ambos
+    }
+}

@@ -1,0 +1,7 @@
+namespace Draberix.Solus.Financeiro.DAL
+{
+    public enum enmTipoPesquisaFinanceiro
+    {
+        Financeiro
+    }
+}

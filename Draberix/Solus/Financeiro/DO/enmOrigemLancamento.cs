@@ -1,0 +1,7 @@
+namespace Draberix.Solus.Financeiro.DO
+{
+    public enum enmOrigemLancamento
+    {
+        Faturamento = 'F'
+    }
+}

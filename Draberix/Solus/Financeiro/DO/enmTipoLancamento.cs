@@ -1,0 +1,7 @@
+namespace Draberix.Solus.Financeiro.DO
+{
+    public enum enmTipoLancamento
+    {
+        Pagar = 'P'
+    }
+}

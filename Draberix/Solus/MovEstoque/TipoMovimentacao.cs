@@ -1,0 +1,8 @@
+namespace Draberix.Solus.MovEstoque
+{
+    public enum TipoMovimentacao
+    {
+        Entrada,
+        Saida
+    }
+}

@@ -1,0 +1,6 @@
+namespace Draberix.Solus
+{
+    public static class XmlNFe
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Draberix.Solus
+{
+    public struct stcResultadoPesquisa
+    {
+        public int Codigo;
+        public string Descricao;
+    }
+}

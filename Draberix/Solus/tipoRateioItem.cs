@@ -1,0 +1,8 @@
+namespace Draberix.Solus
+{
+    public enum tipoRateioItem
+    {
+        rateioAcrescimo,
+        rateioDesconto
+    }
+}
