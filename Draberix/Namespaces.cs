@@ -25,11 +25,12 @@ namespace Draberix.Report.Functions { }
 namespace Draberix.Report.TableDefinitions { }
 namespace Draberix.Serialization.Nfe { }
 namespace Draberix.Solus.Cad_Produtos { }
-namespace Draberix.Solus.CadEmpresas { }
 namespace Draberix.Solus.Cadastros { }
+namespace Draberix.Solus.CadEmpresas { }
 namespace Draberix.Solus.Config.ParamEntities { }
 namespace Draberix.Solus.Data.Entidades.Financeiro.Dominio { }
 namespace Draberix.Solus.Document { }
+namespace Draberix.Solus.EFD.PisCofins { }
 namespace Draberix.Solus.EFD.PisCofins.Entity { }
 namespace Draberix.Solus.EFD.PisCofins.Enum { }
 namespace Draberix.Solus.Entity { }

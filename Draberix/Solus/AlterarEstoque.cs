@@ -24,9 +24,9 @@ namespace Draberix.Solus
             RegistrarMovimento = registrarMovimento;
         }
 
-        public bool Movimentar(string codBarra, decimal qtde, TipoMovimentacao tipo)
+        public bool Movimentar(string codBarra, decimal qtde, string historico, bool entrada)
         {
-            return Movimentar(codBarra, qtde, tipo, Historico);
+            return Movimentar(codBarra, qtde, entrada ? TipoMovimentacao.Entrada : TipoMovimentacao.Saida, historico);
         }
 
         public bool Movimentar(string codBarra, decimal qtde, TipoMovimentacao tipo, string historico)
@@ -46,7 +46,7 @@ namespace Draberix.Solus
                 db.Valor("INSERT INTO MOVESTOQUE (CODBARRA, DTMOVTO, TIPOMOV, QTDE, ESTOQUEANTERIOR, ESTOQUEATUAL, IDCDTIPOESTOQUE, IDREF, HISTORICO) " +
                     "VALUES (@p0, LOCALTIMESTAMP, @p1, @p2, @p3, @p4, @p5, @p6, @p7)",
                     codBarra, tipo == TipoMovimentacao.Entrada ? "E" : "S", qtde, anterior.ToDecimal(), atual.ToDecimal(),
-                    IdTipoEstoque, IdRef, ConvertValue.ToString(historico ?? "", 255));
+                    IdTipoEstoque, IdRef, ConvertValue.ToString(string.IsNullOrEmpty(historico) ? Historico ?? "" : historico, 255));
             }
             return true;
         }

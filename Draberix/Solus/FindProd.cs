@@ -9,7 +9,7 @@ namespace Draberix.Solus
     public class FindProd
     {
         private const string SqlCadastro =
-            "SELECT P.CODBARRA, P.DESCRICAO, P.DESCRNF, P.UNIDADE, P.PRECOVEND, P.CODTRIB, P.CODCLASIPI, P.CODCFOP, P.ORIGEM, " +
+            "SELECT P.CODBARRA, P.DESCRICAO, P.DESCRNF, P.UNIDADE, P.PRECOVEND, P.PRECOCUSTO, P.CODTRIB, P.CODCLASIPI, P.CODCFOP, P.ORIGEM, " +
             "P.PERCALIQSUBTRIB, P.PESOBRUTO, P.PESOLIQUIDO, T.SITTRIB, T.SIMPLESNACIONAL, T.ICMSDENTRO, T.ICMSFORA, " +
             "T.REDDENTRO, T.REDFORA, T.SUBTRIB, T.SUBSAIDA, C.PERCIPI, F.SERVICO " +
             "FROM CDPRODUTOS P " +
@@ -63,6 +63,7 @@ namespace Draberix.Solus
             prod.Descricao = usaDescricaoNF && descricaoNF != "" ? descricaoNF : ConvertValue.ToString(valor("DESCRICAO"));
             prod.Unidade = ConvertValue.ToString(valor("UNIDADE"));
             prod.VlrVenda = ConvertValue.ToDecimal(valor("PRECOVEND"));
+            prod.PrecoCusto = ConvertValue.ToDecimal(valor("PRECOCUSTO"));
             prod.CodTrib = ConvertValue.ToInt(valor("CODTRIB"));
             prod.CodClasIPI = ConvertValue.ToInt(valor("CODCLASIPI"));
             prod.CodCFOP = ConvertValue.ToInt(valor("CODCFOP"));

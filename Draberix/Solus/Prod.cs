@@ -43,6 +43,7 @@ namespace Draberix.Solus
         public int CodClasIPI;
         public int ModalidadeBC = -1;
         public int ModalidadeBCST = -1;
+        public decimal PrecoCusto;
         public decimal PesoBruto, PesoLiquido;
         public decimal PercAliqSubtrib, PercAliqSubtribNF, PercReduc, PercReducST;
         public decimal PercFCP, PercFCPST, ValorFCP, ValorFCPST;
