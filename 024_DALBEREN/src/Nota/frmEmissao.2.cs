@@ -10,7 +10,6 @@ using Draberix.Report;
 using Draberix.Report.Functions;
 using Draberix.Solus;
 using Draberix.Solus.EFD.PisCofins;
-using Draberix.Solus.FindProd;
 using Draberix.Solus.GT;
 using Draberix.Solus.MovEstoque;
 using Draberix.Solus.Param;

@@ -13,7 +13,6 @@ using Draberix.Sql_Assistant;
 using Draberix.Database;
 using Draberix.Solus.EFD.PisCofins;
 using Draberix.Framework.Logging;
-using Draberix.Solus.FindProd;
 using Draberix.Params.Entry;
 using Draberix.Solus.Helpers;
 using Draberix.Class.XMLTool;
