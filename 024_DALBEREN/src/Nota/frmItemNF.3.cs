@@ -174,7 +174,7 @@ namespace DALBEREN.Nota {
                 txtPerOutras.AsDecimal = totalBruto != 0 ? Math.Round(txtVlrOutras.AsDecimal / totalBruto * 100, 4) : 0;
             }
 
-            if (!houveAlteracao() && sender != txtTotalBruto && sender != txtPerDesc && sender != txtPerOutras)
+            if (!houveAlteracao())
                 return;
 
             if (sender == txtQtde || sender == txtPrecoVenda || sender == txtTotalBruto) {
