@@ -11,6 +11,8 @@ namespace Draberix.Solus
         public decimal Qtde;
         public decimal VlrVenda;
         public decimal VlrTotal;
+        public string NrSerie = "";
+        public string Receita = "";
         public DecimalType Acrescimo = new DecimalType();
         public DecimalType Desconto = new DecimalType();
     }

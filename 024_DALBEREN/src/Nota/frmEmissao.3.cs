@@ -187,7 +187,7 @@ namespace DALBEREN.Nota
 
             setaProgresso("Validando preenchimento dos campos de nfe...", ref inicio, ref str, ref total, false);
 
-            if (Global.db.Param.Vendas.GeraNFE && Global.db.Param.Vendas.TipoNFE == Param.enmTipoNFe.NFeIntern && Global.db.Param.Vendas.CodFormNfe == txtNrMod.AsInt && chkIdDest.SelectedIndex != 2) //Nota é NFE
+            if (Global.db.Param.Vendas.GeraNFE && Global.db.Param.Vendas.TipoNFE == Draberix.Solus.Param.enmTipoNFe.NFeIntern && Global.db.Param.Vendas.CodFormNfe == txtNrMod.AsInt && chkIdDest.SelectedIndex != 2) //Nota é NFE
             {
                 xMsg += VerificaCamposNota();
             }

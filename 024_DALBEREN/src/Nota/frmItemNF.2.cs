@@ -29,7 +29,6 @@ using DALBEREN.Classes;
 using DALBEREN.Enums;
 using DALBEREN.Lib;
 using DALBEREN.Manager;
-using DALBEREN.NFe;
 using DALBEREN.Nota.DataSets;
 using DALBEREN.Params;
 using CalcNF = CalculaNF.CalculaNF;

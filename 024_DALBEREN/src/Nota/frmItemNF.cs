@@ -4,12 +4,13 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using Models = Draberix.Models;
-using Class = Draberix.Class;
-using Solus = Draberix.Solus;
-using Dialog = Draberix.Dialog;
 
 namespace DALBEREN.Nota {
+    using Models = Draberix.Models;
+    using Class = Draberix.Class;
+    using Solus = Draberix.Solus;
+    using Dialog = Draberix.Dialog;
+
     public partial class frmItemNF : Models.mdlBaseEdit {
 
         /// <summary>

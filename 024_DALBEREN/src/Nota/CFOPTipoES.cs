@@ -1,0 +1,10 @@
+namespace DALBEREN.Nota
+{
+    public enum CFOPTipoES
+    {
+        Entrada,
+        Saida,
+        Ambos,
+        Indefinido = Ambos
+    }
+}

@@ -1,0 +1,6 @@
+namespace DALBEREN.Nota
+{
+    public class bsDescontoAcrescimo
+    {
+    }
+}

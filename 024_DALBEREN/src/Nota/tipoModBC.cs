@@ -1,0 +1,8 @@
+namespace DALBEREN.Nota
+{
+    public enum tipoModBC
+    {
+        ICMS,
+        ST
+    }
+}
