@@ -91,7 +91,9 @@ namespace Draberix.Forms
 
         public static object Valor(DataRow linha, string campo)
         {
-            return linha != null && !string.IsNullOrEmpty(campo) && linha.Table.Columns.Contains(campo.Trim()) ? linha[campo.Trim()] : null;
+            if (linha == null || string.IsNullOrEmpty(campo)) return null;
+            campo = campo.Trim().Substring(campo.Trim().LastIndexOf('.') + 1);
+            return linha.Table.Columns.Contains(campo) ? linha[campo] : null;
         }
 
         public void Selecionar(string campo, int codigo)
