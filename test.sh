@@ -3,11 +3,12 @@
 set -eu
 cd "$(dirname "$0")"
 . ./comum.sh
+export BANCO_TESTE="${BANCO_TESTE:-dalberen_teste}"
 
 instalar_pacotes
 iniciar_banco
-su postgres -c "dropdb --if-exists dalberen_teste"
-criar_banco dalberen_teste
+su postgres -c "dropdb --if-exists $BANCO_TESTE"
+criar_banco "$BANCO_TESTE"
 dotnet build Enterprise.sln -nologo -v q -clp:ErrorsOnly
 
 cp bin/libWriteFile.so bin/tests/

@@ -1,3 +1,4 @@
+using System;
 using Draberix.Database;
 
 namespace Tests
@@ -6,7 +7,7 @@ namespace Tests
     {
         public static DatabaseConnection Conexao()
         {
-            return new DatabaseConnection("PostgreSQL", "dalberen_teste", "127.0.0.1", "dalberen", "dalberen");
+            return new DatabaseConnection("PostgreSQL", Environment.GetEnvironmentVariable("BANCO_TESTE") ?? "dalberen_teste", "127.0.0.1", "dalberen", "dalberen");
         }
     }
 }

@@ -7,7 +7,7 @@ namespace Tests
     // Joins the program's parts as Program.Main does, against the test database.
     public static class Programa
     {
-        public static readonly string[] Args = { "PostgreSQL", "dalberen_teste", "127.0.0.1", "dalberen", "dalberen" };
+        public static readonly string[] Args = { "PostgreSQL", Environment.GetEnvironmentVariable("BANCO_TESTE") ?? "dalberen_teste", "127.0.0.1", "dalberen", "dalberen" };
         public static readonly Type Global = typeof(_db).Assembly.GetType("DALBEREN.Global");
 
         public static _db Db
