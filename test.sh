@@ -12,6 +12,7 @@ criar_banco "$BANCO_TESTE"
 dotnet build Enterprise.sln -nologo -v q -clp:ErrorsOnly
 
 cp bin/libWriteFile.so bin/tests/
+ln -sfn ../Reports bin/tests/Reports
 cp "$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')"/xunit.runner.console/2.9.3/tools/net48/* bin/tests/
 saida=$(mktemp)
 set +e

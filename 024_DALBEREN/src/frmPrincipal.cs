@@ -35,6 +35,8 @@ namespace DALBEREN
 		private ToolStripMenuItem mnuClassificacoesFiscais;
 		private ToolStripMenuItem mnuFormularios;
 		private ToolStripMenuItem mnuTransportadoras;
+		private ToolStripMenuItem mnuRelatorios;
+		private ToolStripMenuItem mnuNotasCanceladas;
 		private ToolStripMenuItem mnuUtilitarios;
 		private ToolStripMenuItem mnuValidacao;
 		private ToolStripMenuItem mnuSair;
@@ -143,6 +145,11 @@ namespace DALBEREN
 			CadTransportadoras.Cadastrar();
 		}
 
+		private void mnuNotasCanceladas_Click(object sender, EventArgs e)
+		{
+			Draberix.Report.Reports.Exibir("NotasFiscaisCanceladas.dll");
+		}
+
 		private void mnuValidacao_Click(object sender, EventArgs e)
 		{
 			frmValidacao frm = new frmValidacao();
@@ -204,6 +211,8 @@ namespace DALBEREN
 			this.mnuClassificacoesFiscais = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuFormularios = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuTransportadoras = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuRelatorios = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuNotasCanceladas = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuUtilitarios = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuValidacao = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuSair = new System.Windows.Forms.ToolStripMenuItem();
@@ -216,6 +225,7 @@ namespace DALBEREN
 			this.mnuNotas,
 			this.mnuNFe,
 			this.mnuCadastros,
+			this.mnuRelatorios,
 			this.mnuUtilitarios,
 			this.mnuSair});
 			this.mnuPrincipal.Location = new System.Drawing.Point(0, 0);
@@ -358,6 +368,19 @@ namespace DALBEREN
 			this.mnuTransportadoras.Name = "mnuTransportadoras";
 			this.mnuTransportadoras.Text = "Transportadoras";
 			this.mnuTransportadoras.Click += new System.EventHandler(this.mnuTransportadoras_Click);
+			// 
+			// mnuRelatorios
+			// 
+			this.mnuRelatorios.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+			this.mnuNotasCanceladas});
+			this.mnuRelatorios.Name = "mnuRelatorios";
+			this.mnuRelatorios.Text = "&Relatórios";
+			// 
+			// mnuNotasCanceladas
+			// 
+			this.mnuNotasCanceladas.Name = "mnuNotasCanceladas";
+			this.mnuNotasCanceladas.Text = "Notas fiscais canceladas";
+			this.mnuNotasCanceladas.Click += new System.EventHandler(this.mnuNotasCanceladas_Click);
 			// 
 			// mnuUtilitarios
 			// 
