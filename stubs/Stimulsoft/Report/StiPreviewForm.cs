@@ -31,6 +31,16 @@ namespace Stimulsoft.Report
             }
         }
 
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.Escape)
+            {
+                Close();
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
         private static Bitmap Desenhar(StiPage pagina)
         {
             RectangleF folha = new RectangleD(0, 0, pagina.PageWidth, pagina.PageHeight).EmPixels();
