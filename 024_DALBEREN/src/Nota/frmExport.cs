@@ -29,6 +29,7 @@ namespace DALBEREN.Nota
         private Label lblVlrNota;
         private Label lblTipoNota;
         private Label lblRazaoSocial;
+        private int idNFFat;
 
 
         public frmExport()
@@ -47,13 +48,15 @@ namespace DALBEREN.Nota
         /// </summary>
         private void pesquisaNota(int cod)
         {
+            string filtro = " WHERE N.CODNOTA = " + cod.ToString();
             if (cod == 0)
             {
                 Draberix.Forms.AdvancedQuery frm = new Draberix.Forms.AdvancedQuery(Global.db.Dados, "frmExport", "Pesquisa Notas");
-                frm.Sql = " SELECT N.CODNOTA, N.STATUS, C.FANTASIA, C.RAZAOSOCIAL, N.DESCRTIPONF, N.TOTVLRNOTA, N.DTEMISSAO " +
+                frm.Sql = " SELECT N.IDNFFAT, N.CODNOTA, N.STATUS, C.FANTASIA, C.RAZAOSOCIAL, N.DESCRTIPONF, N.TOTVLRNOTA, N.DTEMISSAO " +
                             " FROM NFFAT N " +
                             " INNER JOIN CDCLIENTES C " +
                             " ON (C.CODCLI = N.CODCLI) ";
+                frm.AddColumn("Código", "IDNFFAT", 60);
                 frm.AddColumn("CodNota", "CODNOTA", 90);
                 frm.AddColumn("Status", "STATUS", 90, HorizontalAlignment.Center);
                 frm.AddColumn("Fantasia", "FANTASIA", 240);
@@ -62,7 +65,11 @@ namespace DALBEREN.Nota
                 frm.AddColumn("Valor Nota", "TOTVLRNOTA", 90);
                 frm.AddColumn("Data de Emissão", "DTEMISSAO", 90);
                 // If the search is cancelled, cod stays 0 and the lookup below is skipped.
-                if (frm.Confirmed()) cod = frm.ID.ToInt();
+                if (frm.Confirmed())
+                {
+                    cod = frm.ID.ToInt();
+                    filtro = " WHERE N.IDNFFAT = " + cod.ToString();
+                }
             }
 
             if (cod != 0)
@@ -71,14 +78,14 @@ namespace DALBEREN.Nota
                 dsNff = Global.db.Dados.AsDataset(" SELECT N.IDNFFAT,  N.STATUS,N.CODNOTA, C.FANTASIA, C.RAZAOSOCIAL, N.DESCRTIPONF, N.TOTVLRNOTA, N.DTEMISSAO "+
                             " FROM NFFAT N "+
                             " INNER JOIN CDCLIENTES C "+
-                            " ON (C.CODCLI = N.CODCLI) " +
-                            " WHERE N.CODNOTA = " + cod.ToString());
+                            " ON (C.CODCLI = N.CODCLI) " + filtro);
 
                 if (dsNff.Tables.Count > 0 && dsNff.Tables[0].Rows.Count > 0)
                 {
                     // This is set before the labels are filled because any change to the field's
                     // text clears them in txtCodNota_TextChanged.
-                    txtCodNota.AsInt = cod;
+                    txtCodNota.AsInt = ConvertValue.ToInt("CODNOTA", dsNff);
+                    idNFFat = ConvertValue.ToInt("IDNFFAT", dsNff);
                     lblDtEmissao.Text = ConvertValue.ToString("DTEMISSAO", dsNff);
                     lblFantasia.Text = ConvertValue.ToString("FANTASIA", dsNff);
                     lblRazaoSocial.Text = ConvertValue.ToString("RAZAOSOCIAL", dsNff);
@@ -108,6 +115,7 @@ namespace DALBEREN.Nota
         /// </summary>
         private void txtCodNota_TextChanged(object sender, EventArgs e)
         {
+            idNFFat = 0;
             lblDtEmissao.Text = "";
             lblFantasia.Text = "";
             lblRazaoSocial.Text = "";
@@ -150,9 +158,7 @@ namespace DALBEREN.Nota
             saveFileDialog.Title = "Escolha o local para salvar!";
             saveFileDialog.DefaultExt = ".xml";
             saveFileDialog.Filter = "Exportar(*.xml)|*.xml";
-            // The id is read again from the number now in the field, not taken from the earlier
-            // search.
-            int idnffat = Global.db.Dados.SQL("SELECT IDNFFAT FROM NFFAT WHERE CODNOTA = " + txtCodNota.AsInt.ToString()).ToInt();
+            int idnffat = idNFFat != 0 ? idNFFat : Global.db.Dados.SQL("SELECT IDNFFAT FROM NFFAT WHERE CODNOTA = " + txtCodNota.AsInt.ToString()).ToInt();
              bool bol = false;
 
              if (saveFileDialog.ShowDialog() == DialogResult.OK)

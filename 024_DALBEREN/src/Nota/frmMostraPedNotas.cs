@@ -163,7 +163,7 @@ namespace DALBEREN.Nota
                    // DISTINCT makes an invoice with several items pointing at the same order show
                    // up only once.
                    DataSet data = Global.db.Dados.AsDataset
-                         ("SELECT DISTINCT IDNFFAT FROM NFFATITEM WHERE IDREF = "+ idref.ToString());
+                         ("SELECT DISTINCT IDNFFAT FROM NFFATITEM WHERE IDTELA = 'P' AND IDREF = "+ idref.ToString());
 
                    if (data.Tables.Count > 0 && data.Tables[0].Rows.Count > 0)
                    {

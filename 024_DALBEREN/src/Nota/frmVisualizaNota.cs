@@ -273,8 +273,8 @@ namespace DALBEREN.Nota
 
         #region Eventos da ToolBar
         /// <summary>
-        /// Each file is loaded again with ImportarNota and saved before it is renamed. The preview
-        /// data from button1_Click is not what gets saved.
+        /// Each file is loaded again with ImportarNota, given the configured cost centre and
+        /// account as in the preview, and saved before it is renamed.
         /// </summary>
         public override void ToConfirm()
         {
@@ -283,6 +283,7 @@ namespace DALBEREN.Nota
                 for (int i = 0; i < filenames.Length; i++)
                 {
                     dados.ImportarNota(filenames[i]);
+                    implantaCentroPlano();
                     dados.GravaNota();
                     try
                     {
@@ -336,6 +337,8 @@ namespace DALBEREN.Nota
                 {
                     // Kept for ToConfirm, which imports the same files in the same order.
                     filenames = a.FileNames;
+                    btnConfirmar.Visible = true;
+                    btnConfirmar.Enabled = true;
 
                     for (int i = 0; i < a.FileNames.Length; i++)
                     {
