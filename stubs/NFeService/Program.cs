@@ -46,6 +46,12 @@ namespace NFeService
         private static void Atender(ServicoNFe servico, HttpListenerContext contexto)
         {
             HttpListenerRequest pedido = contexto.Request;
+            if (pedido.HttpMethod == "POST" && pedido.Url.AbsolutePath.EndsWith("/ConsultaNFe", StringComparison.OrdinalIgnoreCase))
+            {
+                string formulario = new StreamReader(pedido.InputStream).ReadToEnd();
+                Enviar(contexto.Response, 200, "text/html; charset=utf-8", Encoding.UTF8.GetBytes(servico.PaginaConsulta(formulario)));
+                return;
+            }
             if (!pedido.Url.AbsolutePath.EndsWith("/svcNFe.asmx", StringComparison.OrdinalIgnoreCase))
             {
                 Enviar(contexto.Response, 404, "text/plain", Encoding.UTF8.GetBytes("Not found"));

@@ -6,7 +6,7 @@ using System.Xml;
 
 namespace NFeService
 {
-    public class ServicoNFe
+    public partial class ServicoNFe
     {
         private const string CNPJ_EMITENTE = "11222333000181";
         private readonly Dictionary<string, NotaRegistrada> notas = new Dictionary<string, NotaRegistrada>();
