@@ -36,3 +36,6 @@ INSERT INTO PARAM_COMPRAS (CENTRO_CUSTO_IMPORTACAO, PLANO_CONTAS_IMPORTACAO) VAL
 
 -- Arquivos dos formulários: relatórios em Reports\<BaseType>\ ao lado do programa
 UPDATE CDFORMULARIOS SET ARQ_FORM = 'NotaFaturamentoVenda.dll' WHERE CODFORM = 1;
+
+-- Portal de consulta de NF-e (stand-in em stubs/NFeService)
+UPDATE PARAM_VENDAS SET URL_NFE_CONSULTA = 'http://127.0.0.1:12089/ConsultaNFe';
