@@ -11,6 +11,14 @@ su postgres -c "dropdb --if-exists $BANCO_TESTE"
 criar_banco "$BANCO_TESTE"
 dotnet build Enterprise.sln -nologo -v q -clp:ErrorsOnly
 
+porta=$((20000 + RANDOM % 20000))
+while (exec 3<>/dev/tcp/127.0.0.1/$porta) 2>/dev/null; do porta=$((porta + 1)); done
+mono bin/NFeService.exe $porta > /dev/null 2>&1 &
+servico=$!
+trap 'kill $servico' EXIT
+until (exec 3<>/dev/tcp/127.0.0.1/$porta) 2>/dev/null; do kill -0 $servico; sleep 0.2; done
+PGPASSWORD=dalberen psql -q -h 127.0.0.1 -U dalberen -d "$BANCO_TESTE" -c "UPDATE PARAM_VENDAS SET URL_NFE_WEBSERVICE = 'http://127.0.0.1:$porta/svcNFe.asmx'"
+
 cp bin/libWriteFile.so bin/tests/
 cp "$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')"/xunit.runner.console/2.9.3/tools/net48/* bin/tests/
 saida=$(mktemp)

@@ -240,8 +240,9 @@ namespace DALBEREN
         /// <summary>
         /// Returns the NF-e status the service holds for the invoice, as in table STATUSNFE (7
         /// authorized, 3 pending at SEFAZ, 10 cancelled ...); 0 when the service does not know it,
-        /// STATUS_SEM_RESPOSTA when it could not be asked. xml is the SEFAZ return kept for a
-        /// pending invoice, or the failure text, and is empty otherwise; msg describes the status.
+        /// STATUS_SEM_RESPOSTA when it could not be asked. xml is the SEFAZ return for an invoice
+        /// that is not authorized, or the failure text, and is empty otherwise; msg describes the
+        /// status.
         /// </summary>
         public int Consultar(int codNota, string serie, WsNFe.TipoConsulta tipoConsulta, out string xml, out string msg)
         {
@@ -381,6 +382,7 @@ namespace DALBEREN
         {
             using (Form janela = new Form())
             using (TextBox txtTexto = new TextBox())
+            using (Button btnFechar = new Button())
             {
                 janela.Text = titulo;
                 janela.Size = new Size(700, 500);
@@ -393,7 +395,12 @@ namespace DALBEREN
                 txtTexto.Font = new Font(FontFamily.GenericMonospace, 9);
                 txtTexto.Dock = DockStyle.Fill;
                 txtTexto.Text = texto.Replace("\r\n", "\n").Replace("\n", Environment.NewLine);
+                btnFechar.Text = "Fechar";
+                btnFechar.Dock = DockStyle.Bottom;
+                btnFechar.DialogResult = DialogResult.Cancel;
+                janela.CancelButton = btnFechar;
                 janela.Controls.Add(txtTexto);
+                janela.Controls.Add(btnFechar);
                 janela.ShowDialog();
             }
         }

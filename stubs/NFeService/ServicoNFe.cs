@@ -62,15 +62,16 @@ namespace NFeService
             NotaRegistrada nota = Buscar(numero, serie);
             if (nota == null)
             {
-                return new Resposta { { "", 0 }, { "xml", "" }, { "mensagem", "NF-e " + numero + " série " + serie + " não transmitida." } };
+                return new Resposta { { "", 0 }, { "xml", "217|Rejeição: NF-e não consta na base de dados da SEFAZ" }, { "mensagem", "NF-e " + numero + " série " + serie + " não transmitida." } };
             }
             string mensagem = nota.Status == 7 ? "100|Autorizado o uso da NF-e" : nota.Status == 10 ? "101|Cancelamento de NF-e homologado"
                 : nota.Status == 8 ? "102|Inutilização de número homologado" : nota.Retorno;
+            string retorno = nota.Status == 7 ? "" : mensagem;
             if (tipoConsulta == "chaveAcesso" && nota.ChaveAcesso != null)
             {
                 mensagem += "|" + nota.ChaveAcesso;
             }
-            return new Resposta { { "", nota.Status }, { "xml", nota.Status == 3 ? nota.Retorno : "" }, { "mensagem", mensagem } };
+            return new Resposta { { "", nota.Status }, { "xml", retorno }, { "mensagem", mensagem } };
         }
 
         private Resposta Cancelar(int numero, string serie, string justificativa)

@@ -55,14 +55,21 @@ namespace DALBEREN.Nota
             // 
             this.tbGeneral.Controls.Add(this.gpCCorrecao);
             this.tbGeneral.Controls.Add(this.gpNFe);
+            this.tbGeneral.Size = new System.Drawing.Size(718, 450);
             this.tbGeneral.Text = "NFe";
+            // 
+            // tcEdit
+            // 
+            this.tcEdit.Size = new System.Drawing.Size(726, 476);
             // 
             // btnCancelar
             // 
+            this.btnCancelar.Location = new System.Drawing.Point(646, 486);
             this.btnCancelar.Text = "Sair F4";
             // 
             // btnConfirmar
             // 
+            this.btnConfirmar.Location = new System.Drawing.Point(552, 486);
             this.btnConfirmar.Text = "Enviar F3";
             // 
             // label1
