@@ -184,6 +184,7 @@ namespace DALBEREN
         Tab.VLRTOTALFCPST = ConvertValue.ToDecimal("VLRTOTALFCPST", ds);
         Tab.VLRTOTALFCP = ConvertValue.ToDecimal("VLRTOTALFCP", ds);
         Tab.CODFINALIDADENFE = ConvertValue.ToInt("CODFINALIDADENFE", ds);
+        Tab.CODCFOP = ConvertValue.ToInt("CODCFOP", ds);
         Tab.REBOQUES = new bsREBOQUES(db, sa);
         Tab.REBOQUES.Open(id);
 

@@ -194,7 +194,6 @@ namespace DALBEREN
                 if (btnConfirmar.Enabled)
                 {
                     btnConfirmar.Enabled = false;
-                    bool todasAutorizadasEmitidas = true;
                     exibeMensagem("");
                     pgIntervalo.Value = 0;
 
@@ -267,10 +266,6 @@ namespace DALBEREN
                                             // outbound, the current form and series. It is written
                                             // to NFFAT only after the number is authorized.
                                             stcDadosInut.idNFFat = null;
-                                            // One gap in the selection clears this flag for the
-                                            // whole batch. Every authorized item then takes the
-                                            // insert branch further down.
-                                            todasAutorizadasEmitidas = false;
                                             notas[lstNotas.CheckedItems[regLista].Index].nf.Tab.STATUS = "AB";
                                             notas[lstNotas.CheckedItems[regLista].Index].nf.Tab.CODSTATUSNFE = 6;
                                             notas[lstNotas.CheckedItems[regLista].Index].nf.Tab.CODCLI = -1;
@@ -305,7 +300,7 @@ namespace DALBEREN
                                                 int codNota = notas[lstNotas.CheckedItems[i].Index].nf.Tab.CODNOTA;
 
                                                 bool update = false;
-                                                if (todasAutorizadasEmitidas)
+                                                if (idNfFat != 0)
                                                 {
                                                     // An existing invoice only needs its status raised
                                                     // to 8 in place.
@@ -681,10 +676,10 @@ namespace DALBEREN
                     if (Draberix.Class.ConvertValue.ToBool("BAIXAESTOQ", a, rs))
                     {
                         // TIPOES is read without a row index. All rows come from the same invoice,
-                        // so it holds a single value. 'E' gives Entrada, anything else gives
-                        // Saida.
+                        // so it holds a single value. The voided invoice's movement is undone: 'E'
+                        // gives Saida, anything else gives Entrada.
                         string tipoOper = Draberix.Class.ConvertValue.ToString("TIPOES", rs);
-                        TipoMovimentacao tipoMov = tipoOper.Equals("E") ? TipoMovimentacao.Entrada : TipoMovimentacao.Saida;
+                        TipoMovimentacao tipoMov = tipoOper.Equals("E") ? TipoMovimentacao.Saida : TipoMovimentacao.Entrada;
                         alterarEstoque(Draberix.Class.ConvertValue.ToString("CODBARRA", a, rs), Draberix.Class.ConvertValue.ToDecimal("QTDE", a, rs), tipoMov, codNota, codCli);
                     }
                 }

@@ -620,7 +620,7 @@ namespace DALBEREN.Nota
             flgOper = false;
             if (IdLancFin != 0)
             {
-                flgOper = Global.db.Dados.ToModify("DELETE FROM LANC_CHEQUES WHERE IDLANCFIN = " + IdLancFin2.ToString());
+                flgOper = Global.db.Dados.ToModify("DELETE FROM LANC_CHEQUES WHERE IDLANCFIN = " + IdLancFin.ToString());
             }
 
             flgOper = false;
