@@ -132,7 +132,8 @@ namespace Tests.DALBEREN
         [Fact]
         public void CancelamentoEmArquivoTextoGravaOCancelamentoFITEOEstornoReabreANotaDeOutroFormulario()
         {
-            int nfe = Nota(9103, 7), outroFormulario = Nota(9107, 1, 2);
+            int formulario = Programa.Db.Dados.SQL("INSERT INTO CDFORMULARIOS (MODELO, SERIE, LAST_NR_NF) VALUES ('1', '2', 9107) RETURNING CODFORM").ToInt();
+            int nfe = Nota(9103, 7), outroFormulario = Nota(9107, 1, formulario);
             Tela.Durante(() => Programa.Db.SlsLgn.Show(), LoginAdm());
             string pasta = Pasta("canc" + nfe);
             ParamVendas vendas = Programa.Db.Param.Vendas;
