@@ -37,6 +37,9 @@ namespace DALBEREN
 		private ToolStripMenuItem mnuTransportadoras;
 		private ToolStripMenuItem mnuRelatorios;
 		private ToolStripMenuItem mnuNotasCanceladas;
+		private ToolStripMenuItem mnuItensPorCliente;
+		private ToolStripMenuItem mnuNotasPorCFOP;
+		private ToolStripMenuItem mnuConsolidacaoNFCe;
 		private ToolStripMenuItem mnuUtilitarios;
 		private ToolStripMenuItem mnuValidacao;
 		private ToolStripMenuItem mnuSair;
@@ -150,6 +153,21 @@ namespace DALBEREN
 			Draberix.Report.Reports.Exibir("NotasFiscaisCanceladas.dll");
 		}
 
+		private void mnuItensPorCliente_Click(object sender, EventArgs e)
+		{
+			Draberix.Report.Reports.Exibir("NotasFiscaisItensPorCliente.dll");
+		}
+
+		private void mnuNotasPorCFOP_Click(object sender, EventArgs e)
+		{
+			Draberix.Report.Reports.Exibir("NotasFiscaisPorCFOP.dll");
+		}
+
+		private void mnuConsolidacaoNFCe_Click(object sender, EventArgs e)
+		{
+			Draberix.Report.Reports.Exibir("ConsolidacaoNFCe.dll");
+		}
+
 		private void mnuValidacao_Click(object sender, EventArgs e)
 		{
 			frmValidacao frm = new frmValidacao();
@@ -213,6 +231,9 @@ namespace DALBEREN
 			this.mnuTransportadoras = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuRelatorios = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuNotasCanceladas = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuItensPorCliente = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuNotasPorCFOP = new System.Windows.Forms.ToolStripMenuItem();
+			this.mnuConsolidacaoNFCe = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuUtilitarios = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuValidacao = new System.Windows.Forms.ToolStripMenuItem();
 			this.mnuSair = new System.Windows.Forms.ToolStripMenuItem();
@@ -372,7 +393,10 @@ namespace DALBEREN
 			// mnuRelatorios
 			// 
 			this.mnuRelatorios.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-			this.mnuNotasCanceladas});
+			this.mnuNotasCanceladas,
+			this.mnuItensPorCliente,
+			this.mnuNotasPorCFOP,
+			this.mnuConsolidacaoNFCe});
 			this.mnuRelatorios.Name = "mnuRelatorios";
 			this.mnuRelatorios.Text = "&Relatórios";
 			// 
@@ -381,6 +405,24 @@ namespace DALBEREN
 			this.mnuNotasCanceladas.Name = "mnuNotasCanceladas";
 			this.mnuNotasCanceladas.Text = "Notas fiscais canceladas";
 			this.mnuNotasCanceladas.Click += new System.EventHandler(this.mnuNotasCanceladas_Click);
+			// 
+			// mnuItensPorCliente
+			// 
+			this.mnuItensPorCliente.Name = "mnuItensPorCliente";
+			this.mnuItensPorCliente.Text = "Notas fiscais emitidas (itens) por cliente";
+			this.mnuItensPorCliente.Click += new System.EventHandler(this.mnuItensPorCliente_Click);
+			// 
+			// mnuNotasPorCFOP
+			// 
+			this.mnuNotasPorCFOP.Name = "mnuNotasPorCFOP";
+			this.mnuNotasPorCFOP.Text = "Notas fiscais emitidas por CFOP";
+			this.mnuNotasPorCFOP.Click += new System.EventHandler(this.mnuNotasPorCFOP_Click);
+			// 
+			// mnuConsolidacaoNFCe
+			// 
+			this.mnuConsolidacaoNFCe.Name = "mnuConsolidacaoNFCe";
+			this.mnuConsolidacaoNFCe.Text = "Consolidação de NFC-e";
+			this.mnuConsolidacaoNFCe.Click += new System.EventHandler(this.mnuConsolidacaoNFCe_Click);
 			// 
 			// mnuUtilitarios
 			// 

@@ -33,7 +33,7 @@ namespace Tests.Reports
 
         // Runs the job; when the report's dialog shows, criterios fills it and OK is pressed; the
         // preview's texts come back, or none when no preview showed.
-        private static List<string> Textos(Action job, Action<Form> criterios, params Tela.Passo[] antes)
+        internal static List<string> Textos(Action job, Action<Form> criterios, params Tela.Passo[] antes)
         {
             var textos = new List<string>();
             var passos = new List<Tela.Passo>(antes);

@@ -24,7 +24,7 @@ namespace Stimulsoft.Base.Drawing
             if (Side == StiBorderSides.None) return;
             using (Pen caneta = new Pen(Color, (float)Size))
             {
-                caneta.DashStyle = Style == StiPenStyle.Dash ? DashStyle.Dash : Style == StiPenStyle.Dot ? DashStyle.Dot : DashStyle.Solid;
+                caneta.DashStyle = Style == StiPenStyle.Dash ? DashStyle.Dash : Style == StiPenStyle.Dot ? DashStyle.Dot : Style == StiPenStyle.DashDot ? DashStyle.DashDot : DashStyle.Solid;
                 if ((Side & StiBorderSides.Top) != 0) g.DrawLine(caneta, r.Left, r.Top, r.Right, r.Top);
                 if ((Side & StiBorderSides.Bottom) != 0) g.DrawLine(caneta, r.Left, r.Bottom, r.Right, r.Bottom);
                 if ((Side & StiBorderSides.Left) != 0) g.DrawLine(caneta, r.Left, r.Top, r.Left, r.Bottom);

@@ -5,6 +5,7 @@ namespace Stimulsoft.Base.Drawing
     {
         Solid,
         Dash,
-        Dot
+        Dot,
+        DashDot
     }
 }

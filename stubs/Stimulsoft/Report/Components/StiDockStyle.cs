@@ -4,6 +4,7 @@ namespace Stimulsoft.Report.Components
     public enum StiDockStyle
     {
         Left,
-        Right
+        Right,
+        Top
     }
 }

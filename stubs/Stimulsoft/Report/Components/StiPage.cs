@@ -6,6 +6,7 @@ namespace Stimulsoft.Report.Components
         public double PageHeight { get; set; }
         public double PageWidth { get; set; }
         public StiMargins Margins { get; set; } = new StiMargins(0, 0, 0, 0);
+        public StiPageOrientation Orientation { get; set; }
         public StiWatermark Watermark { get; set; }
         public string ExcelSheetValue { get; set; }
         public StiReport Report { get; set; }

@@ -7,6 +7,7 @@ namespace Stimulsoft.Report.Components
     public abstract class StiSimpleText : StiComponent
     {
         private readonly List<StiSimpleText> guardadas = new List<StiSimpleText>();
+        private StiGetValue valorFinal;
 
         public string TextValue { get; set; }
 
@@ -14,10 +15,12 @@ namespace Stimulsoft.Report.Components
 
         /// <summary>
         /// Gives the printed copies whose handler asked to store them (StoreToPrinted) their final text,
-        /// for example a total known only when its group has ended.
+        /// for example a total known only when its group has ended; a copy that asks it after that (a page
+        /// footer printed once the total is known) gets it as it prints.
         /// </summary>
         public void SetText(StiGetValue getValue)
         {
+            valorFinal = getValue;
             foreach (StiSimpleText copia in guardadas)
             {
                 copia.Page.Report.PaginaAtual = copia.Page.Numero;
@@ -32,7 +35,8 @@ namespace Stimulsoft.Report.Components
             StiGetValueEventArgs e = new StiGetValueEventArgs();
             GetValue(copia, e);
             copia.TextValue = e.Value;
-            if (e.StoreToPrinted) guardadas.Add(copia);
+            if (e.StoreToPrinted && valorFinal != null) copia.TextValue = valorFinal(copia);
+            else if (e.StoreToPrinted) guardadas.Add(copia);
         }
     }
 }

@@ -4,6 +4,7 @@ namespace Stimulsoft.Report.Components
     public enum StiSystemTextType
     {
         Expression,
-        DataColumn
+        DataColumn,
+        TotalPages
     }
 }

@@ -12,7 +12,7 @@ namespace Stimulsoft.Report.Components
         public StiBrush TextBrush { get; set; }
         public StiMargins Margins { get; set; }
         public StiTextOptions TextOptions { get; set; }
-        public StiFormatService TextFormat { get; set; }
+        public StiFormatService TextFormat { get; set; } = new StiCustomFormatService(null);
         public StiTextHorAlignment HorAlignment { get; set; }
         public StiVertAlignment VertAlignment { get; set; }
         public StiSystemTextType Type { get; set; }

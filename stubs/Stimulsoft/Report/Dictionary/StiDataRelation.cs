@@ -25,8 +25,20 @@ namespace Stimulsoft.Report.Dictionary
         internal DataRow Pai(DataRow filho)
         {
             if (filho == null) return null;
-            return ParentSource.Linhas.Cast<DataRow>().FirstOrDefault(pai =>
-                colunasPai.Select((c, i) => Texto(pai[c]) == Texto(filho[colunasFilho[i]])).All(igual => igual));
+            return ParentSource.Linhas.Cast<DataRow>().FirstOrDefault(pai => Liga(pai, filho));
+        }
+
+        /// <summary>
+        /// A child of the parent source's current row.
+        /// </summary>
+        internal bool DoPaiAtual(DataRow filho)
+        {
+            return ParentSource.Posicao < ParentSource.Linhas.Count && Liga(ParentSource.Linhas[ParentSource.Posicao], filho);
+        }
+
+        private bool Liga(DataRow pai, DataRow filho)
+        {
+            return colunasPai.Select((c, i) => Texto(pai[c]) == Texto(filho[colunasFilho[i]])).All(igual => igual);
         }
 
         private static string Texto(object valor)

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;
+using Stimulsoft.Report.CrossTab;
 using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Dictionary;
 
@@ -21,6 +22,7 @@ namespace Stimulsoft.Report.Engine
         private bool vazia;
         private StiColumnHeaderBand cabecalhoColunas;
         private Dictionary<StiSqlSource, int> posicoesImpressas;
+        private Dictionary<StiComponent, List<Action>> detalhes;
 
         public StiEngine(StiReport relatorio)
         {
@@ -45,15 +47,19 @@ namespace Stimulsoft.Report.Engine
 
         /// <summary>
         /// The bands around a data band belong to it: the group headers and column header before it,
-        /// the group footers (innermost group first) and the footer after it.
+        /// the group footers (innermost group first) and the footer after it. A data band with a
+        /// MasterComponent prints, with its bands, after each row of its master.
         /// </summary>
         private void Fluxo(List<StiComponent> componentes)
         {
+            List<Action> principais = new List<Action>();
+            detalhes = new Dictionary<StiComponent, List<Action>>();
             List<StiGroupHeaderBand> grupos = new List<StiGroupHeaderBand>();
             StiColumnHeaderBand colunas = null;
             for (int i = 0; i < componentes.Count; i++)
             {
-                if (componentes[i] is StiReportTitleBand) Colocar((StiBand)componentes[i]);
+                StiReportTitleBand titulo = componentes[i] as StiReportTitleBand;
+                if (titulo != null) principais.Add(() => Colocar(titulo));
                 else if (componentes[i] is StiGroupHeaderBand) grupos.Add((StiGroupHeaderBand)componentes[i]);
                 else if (componentes[i] is StiColumnHeaderBand) colunas = (StiColumnHeaderBand)componentes[i];
                 else if (componentes[i] is StiDataBand)
@@ -63,11 +69,22 @@ namespace Stimulsoft.Report.Engine
                     while (i + 1 < componentes.Count && componentes[i + 1] is StiGroupFooterBand) rodapes.Add((StiGroupFooterBand)componentes[++i]);
                     StiFooterBand rodape = i + 1 < componentes.Count ? componentes[i + 1] as StiFooterBand : null;
                     if (rodape != null) i++;
-                    Dados(dados, grupos, rodapes, colunas, rodape);
+                    List<StiGroupHeaderBand> seus = grupos;
+                    StiColumnHeaderBand cabecalho = colunas;
+                    Action imprimir = () => Dados(dados, seus, rodapes, cabecalho, rodape);
+                    if (dados.MasterComponent == null) principais.Add(imprimir);
+                    else Detalhes(dados.MasterComponent).Add(imprimir);
                     grupos = new List<StiGroupHeaderBand>();
                     colunas = null;
                 }
             }
+            foreach (Action imprimir in principais) imprimir();
+        }
+
+        private List<Action> Detalhes(StiComponent mestre)
+        {
+            if (!detalhes.ContainsKey(mestre)) detalhes[mestre] = new List<Action>();
+            return detalhes[mestre];
         }
 
         /// <summary>
@@ -77,8 +94,10 @@ namespace Stimulsoft.Report.Engine
         private void Dados(StiDataBand banda, List<StiGroupHeaderBand> grupos, List<StiGroupFooterBand> rodapes, StiColumnHeaderBand colunas, StiFooterBand rodape)
         {
             StiSqlSource fonte = relatorio.Dictionary.Fonte(banda.DataSourceName);
+            StiDataRelation relacao = banda.MasterComponent == null ? null : relatorio.Dictionary.Relations.Find(r => r.Name == banda.DataRelationName);
+            IEnumerable<int> candidatas = Enumerable.Range(0, fonte.Linhas.Count).Where(i => relacao == null || relacao.DoPaiAtual(fonte.Linhas[i]));
             List<object[]> chaves;
-            List<int> linhas = Ordem(banda, fonte, grupos, out chaves);
+            List<int> linhas = Ordem(banda, fonte, candidatas, grupos, out chaves);
             banda.AoComecar();
             cabecalhoColunas = colunas;
             if (colunas != null) Colocar(colunas);
@@ -96,6 +115,7 @@ namespace Stimulsoft.Report.Engine
                 foreach (StiGroupHeaderBand grupo in grupos) grupo.AoRenderizar();
                 banda.AoRenderizar();
                 Colocar(banda);
+                foreach (Action detalhe in Detalhes(banda)) detalhe();
             }
             if (linhas.Count > 0) FecharGrupos(grupos, rodapes, 0);
             cabecalhoColunas = null;
@@ -113,10 +133,10 @@ namespace Stimulsoft.Report.Engine
         }
 
         /// <summary>
-        /// The rows in group key order, then in the band's Sort order (pairs of "ASC"/"DESC" and a
-        /// column); chaves gets each row's keys, groups first.
+        /// The rows given in group key order, then in the band's Sort order (pairs of "ASC"/"DESC" and
+        /// a column); chaves gets each row's keys, groups first.
         /// </summary>
-        private static List<int> Ordem(StiDataBand banda, StiSqlSource fonte, List<StiGroupHeaderBand> grupos, out List<object[]> chaves)
+        private static List<int> Ordem(StiDataBand banda, StiSqlSource fonte, IEnumerable<int> candidatas, List<StiGroupHeaderBand> grupos, out List<object[]> chaves)
         {
             List<bool> descendente = grupos.Select(g => false).ToList();
             List<string> colunas = new List<string>();
@@ -126,7 +146,7 @@ namespace Stimulsoft.Report.Engine
                 colunas.Add(banda.Sort[i + 1]);
             }
             Dictionary<int, object[]> valores = new Dictionary<int, object[]>();
-            for (int i = 0; i < fonte.Linhas.Count; i++)
+            foreach (int i in candidatas)
             {
                 fonte.Posicao = i;
                 valores[i] = grupos.Select(g => g.Chave()).Concat(colunas.Select(c => fonte[c])).ToArray();
@@ -213,6 +233,12 @@ namespace Stimulsoft.Report.Engine
         private void Imprimir(StiComponent componente, double x, double topo)
         {
             if (!componente.Enabled) return;
+            StiCrossTab tabela = componente as StiCrossTab;
+            if (tabela != null)
+            {
+                foreach (StiComponent celula in tabela.Imprimir(relatorio.Dictionary.Fonte(tabela.DataSourceName), x, topo, pagina)) pagina.Components.Add(celula);
+                return;
+            }
             RectangleD r = componente.ClientRectangle;
             StiComponent copia = componente.CopiaImpressa(new RectangleD(x, topo, r.Width, r.Height), pagina);
             if (!copia.Enabled) return;
