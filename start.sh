@@ -12,8 +12,9 @@ export LANG=pt_BR.UTF-8 MONO_IOMAP=all
 if ! (exec 3<>/dev/tcp/127.0.0.1/12089) 2>/dev/null; then
   nohup mono bin/NFeService.exe > /tmp/NFeService.log 2>&1 &
 fi
+cd bin
 if [ -n "${DISPLAY:-}" ]; then
-  exec mono bin/DALBEREN.exe "$@"
+  exec mono DALBEREN.exe "$@"
 else
-  exec xvfb-run -a mono bin/DALBEREN.exe "$@"
+  exec xvfb-run -a mono DALBEREN.exe "$@"
 fi

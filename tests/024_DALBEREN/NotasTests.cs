@@ -115,6 +115,7 @@ namespace Tests.DALBEREN
             db.ToModify("INSERT INTO PLANO_CONTAS VALUES (8, '3.1.02', 'COMPRAS')");
             db.ToModify("UPDATE PARAM_COMPRAS SET CENTRO_CUSTO_IMPORTACAO = 7, PLANO_CONTAS_IMPORTACAO = '3.1.02'");
             string pasta = Path.Combine(Path.GetTempPath(), "importacao" + original);
+            if (Directory.Exists(pasta)) Directory.Delete(pasta, true);
             Directory.CreateDirectory(pasta);
             Assert.True(new clsImpExpNf(db).ExportarNota(original, Path.Combine(pasta, "nota9401.xml")));
 
