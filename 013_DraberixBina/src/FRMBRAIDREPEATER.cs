@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using IT_ABS.DLL_BINA;
+using IT_ABS;
 
 namespace Draberix.Bina
 {

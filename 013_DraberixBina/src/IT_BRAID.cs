@@ -110,8 +110,7 @@ namespace Draberix.Bina
         {
             try
             {
-                formComponente.RunPlugin();
-                return true;
+                return formComponente.RunPlugin();
             }
             catch (Exception f)
             {

@@ -1,4 +1,6 @@
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 
 namespace Draberix.Functions
 {
@@ -54,6 +56,14 @@ namespace Draberix.Functions
             soma = 0;
             for (int i = 0; i < 11; i++) soma += (d[i] - '0') * (i < 2 ? 3 - i : 12 - i);
             return (soma % 11) % 10 == d[11] - '0';
+        }
+
+        public static string verificaIpInterno()
+        {
+            foreach (IPAddress ip in Dns.GetHostAddresses(Dns.GetHostName()))
+                if (ip.AddressFamily == AddressFamily.InterNetwork)
+                    return ip.ToString();
+            return IPAddress.Any.ToString();
         }
     }
 }
