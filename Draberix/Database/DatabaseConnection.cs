@@ -122,10 +122,19 @@ namespace Draberix.Database
             DataSet ds = new DataSet();
             try
             {
-                using (NpgsqlCommand cmd = Comando(sql, parametros))
-                using (NpgsqlDataAdapter da = new NpgsqlDataAdapter(cmd))
+                bool procedimento = SqlServer.TSql.Procedimento(sql);
+                using (NpgsqlTransaction tr = procedimento ? Abrir().BeginTransaction() : null)
                 {
-                    da.Fill(ds, tabela);
+                    using (NpgsqlCommand cmd = Comando(sql, parametros))
+                    using (NpgsqlDataAdapter da = new NpgsqlDataAdapter(cmd))
+                    {
+                        da.Fill(ds, tabela);
+                    }
+                    if (procedimento)
+                    {
+                        ds = Cursores(ds.Tables[0], tabela);
+                        tr.Commit();
+                    }
                 }
                 foreach (DataTable t in ds.Tables)
                 {
@@ -139,6 +148,23 @@ namespace Draberix.Database
             {
                 log.Save("Erro no SQL: " + sql, ex);
                 ds = new DataSet();
+            }
+            return ds;
+        }
+
+        /// <summary>
+        /// Cada cursor devolvido pelo procedimento vira uma tabela, na ordem: tabela, tabela1, tabela2...
+        /// </summary>
+        private DataSet Cursores(DataTable nomes, string tabela)
+        {
+            DataSet ds = new DataSet();
+            for (int i = 0; i < nomes.Rows.Count; i++)
+            {
+                using (NpgsqlCommand cmd = new NpgsqlCommand("FETCH ALL FROM \"" + nomes.Rows[i][0] + "\"", conexao))
+                using (NpgsqlDataAdapter da = new NpgsqlDataAdapter(cmd))
+                {
+                    da.Fill(ds, i == 0 ? tabela : tabela + i);
+                }
             }
             return ds;
         }

@@ -16,6 +16,16 @@ namespace SqlServer
         private static readonly Regex IsNull = new Regex(@"\bISNULL\s*\(", Opcoes);
         private static readonly Regex Top = new Regex(@"\bSELECT(\s+DISTINCT)?\s+TOP\s*(?:\(\s*(\d+)\s*\)|(\d+))\s+", Opcoes);
 
+        /// <summary>
+        /// Verdadeiro para a chamada de um procedimento (exec sp_x args). Seus conjuntos de resultados
+        /// vêm da função de mesmo nome como cursores, um por conjunto, na ordem em que o procedimento
+        /// os devolve.
+        /// </summary>
+        public static bool Procedimento(string sql)
+        {
+            return !string.IsNullOrWhiteSpace(sql) && Exec.IsMatch(sql);
+        }
+
         public static string Converter(string sql)
         {
             if (string.IsNullOrWhiteSpace(sql))

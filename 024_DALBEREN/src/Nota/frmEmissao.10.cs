@@ -840,6 +840,11 @@ namespace DALBEREN.Nota
                 lstItens.EndUpdate();
             }
 
+            if (lstCFOP.Items.Count == 0 && clsNota.Fat.Itens.Count > 0)
+            {
+                carregaVendedorCfopItens();
+            }
+
             lblQtdeItens.Text = lstItens.Items.Count.ToString();
             btnDetalhes.Enabled = lstItens.Items.Count > 0 && lstItens.SelectedIndices.Count > 0;
         }
@@ -1864,8 +1869,6 @@ namespace DALBEREN.Nota
             txtEmbarqueTransposicao.Text = tab.LOCALEXPORTACAO;
             txtLocalDespacho.Text = tab.LOCALDESPACHO;
 
-            carregaVendedorCfopAlteracao();
-
             idNotaCompl = tab.IDNFFATCOMPLEMENTADA > 0 ? tab.IDNFFATCOMPLEMENTADA : -1;
             if (NfeComplementar)
             {
@@ -1893,7 +1896,7 @@ namespace DALBEREN.Nota
             }
         }
 
-        private void carregaVendedorCfopAlteracao()
+        private void carregaVendedorCfopItens()
         {
             lstVendedores.Items.Clear();
             clsNota.VendList.Clear();

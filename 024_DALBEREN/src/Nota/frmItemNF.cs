@@ -706,8 +706,8 @@ namespace DALBEREN.Nota {
                 Itm.Calc.VlrICMS_INFO.Percent = txtAliquotaICMS.AsDecimal;
                 Itm.Calc.VlrICMS_INFO.Value = txtVlrICMS.AsDecimal;
 
-                Itm.Calc.VlrIPI_INFO.Percent = txtVlrIpi.AsDecimal;
-                Itm.Calc.VlrIPI_INFO.Value = txtAliqIpi.AsDecimal;
+                Itm.Calc.VlrIPI_INFO.Percent = txtAliqIpi.AsDecimal;
+                Itm.Calc.VlrIPI_INFO.Value = txtVlrIpi.AsDecimal;
 
                 Itm.Calc.VlrISS_INFO.Percent = 0;
                 Itm.Calc.VlrISS_INFO.Value = 0;
