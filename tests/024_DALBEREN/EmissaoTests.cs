@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DALBEREN.Enums;
@@ -41,6 +42,11 @@ namespace Tests.DALBEREN
             });
         }
 
+        private static bool Carregada(Form f)
+        {
+            return f is frmEmissao && !Application.OpenForms.OfType<frmAviso>().Any();
+        }
+
         private static int UltimoNumero()
         {
             return Programa.Db.Dados.SQL("SELECT LAST_NR_NF FROM CDFORMULARIOS WHERE CODFORM = 1").ToInt();
@@ -61,7 +67,7 @@ namespace Tests.DALBEREN
                     Chama(f, "btnAdicionar_Click", f, EventArgs.Empty);
                     Chama(f, "btnConfirmar_Click", f, EventArgs.Empty);
                 }),
-                new Tela.Passo(f => f is frmEmissao, f =>
+                new Tela.Passo(Carregada, f =>
                 {
                     PreencheCapa(f);
                     Chama(f, "AlterDets", 0);
@@ -69,7 +75,7 @@ namespace Tests.DALBEREN
                     ((frmEmissao)f).ToConfirm();
                 }),
                 Item(18, f => Tela.Campo<talsatorTextBox>(f, "txtAliqIpi").AsDecimal = 5),
-                Item(12));
+                Item(12, f => Tela.Campo<ComboBox>(f, "cmbIndMov").SelectedIndex = 1));
 
             Assert.NotEqual(0, codigo);
             Assert.Equal(numero + "|1|79.8900|12.3800|2.5900|5102|AB", db.SQL("SELECT CODNOTA || '|' || CODCLI || '|' || TOTVLRNOTA || '|' || TOTVLRICMS || '|' || TOTVLRIPI || '|' || CODCFOP || '|' || STATUS FROM NFFAT WHERE IDNFFAT = " + codigo).ToString());
@@ -77,10 +83,13 @@ namespace Tests.DALBEREN
             Assert.Equal(numero, UltimoNumero());
             Assert.Equal("BT|BT,BT", db.SQL("SELECT P.STATUS || '|' || STRING_AGG(I.STATUS, ',') FROM PEDIDO P JOIN PEDIDOITEM I ON I.CODPEDIDO = P.CODPEDIDO WHERE P.CODPEDIDO = 1 GROUP BY P.STATUS").ToString());
 
-            var consulta = db.AsDataset("exec sp_busca_nota_emissao " + codigo);
-            Assert.Equal(3, consulta.Tables.Count);
-            Assert.Equal(2, consulta.Tables[1].Rows.Count);
-            Assert.Equal("P", consulta.Tables[2].Rows[0]["IDTELA"]);
+            string consultados = null;
+            Tela.Durante(() => CadEmissao.Rg_OnToConsult(ref codigo), new Tela.Passo(Carregada, f =>
+            {
+                consultados = string.Join(";", clsNota.Fat.Itens.Select(i => i.Dado.Origem.Tabela + " " + i.Prdt.ICMS.Value + " " + i.Dado.Ind_Mov));
+                f.Close();
+            }));
+            Assert.Equal("Pedido 9,32 0;Pedido 3,06 1", consultados);
         }
 
         [Fact]
@@ -130,7 +139,7 @@ namespace Tests.DALBEREN
             var frm = new frmEmissao(tipoDesconto_Acrescimo.NOTA) { StatusForm = enmStatusForm.Insert };
             bool ok = false;
             Tela.Durante(() => ok = frm.Confirmed(),
-                new Tela.Passo(f => f == frm, f =>
+                new Tela.Passo(Carregada, f =>
                 {
                     Tela.Campo<TextBox>(f, "txtCodCli").Text = "1";
                     Chama(f, "txtCodCli_Leave", f, EventArgs.Empty);
@@ -168,7 +177,7 @@ namespace Tests.DALBEREN
             clsNota.Clear();
             var frm = new frmEmissao(tipoDesconto_Acrescimo.NOTA) { StatusForm = enmStatusForm.Insert };
             bool ok = false;
-            Tela.Durante(() => ok = frm.Confirmed(), new Tela.Passo(f => f == frm, f =>
+            Tela.Durante(() => ok = frm.Confirmed(), new Tela.Passo(Carregada, f =>
             {
                 frm.ToConfirm();
                 Tela.Campo<TextBox>(f, "txtCodCli").Text = "1";

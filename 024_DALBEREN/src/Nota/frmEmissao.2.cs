@@ -329,7 +329,7 @@ namespace DALBEREN.Nota
                         ((ProdSerialized)clsNota.Fat.Itens[IdN].Prdt).Receita = ConvertValue.ToString("RECEITA_NOTA", IdN, NotaItem);
 
                         #region [PIS COFINS]
-                        clsNota.Fat.Itens[IdN].Dado.Ind_Mov = ConvertValue.ToString("IND_MOV", NotaItem);
+                        clsNota.Fat.Itens[IdN].Dado.Ind_Mov = ConvertValue.ToString("IND_MOV", IdN, NotaItem);
                         #endregion
                         // When a new invoice is being appended and pdt has a non-zero CFOP, that
                         // CFOP replaces the stored one. CodCfopDiferente is raised when the two
