@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DALBEREN.Enums;
 using DALBEREN.Nota;
+using DALBEREN.UsrControl;
 using Draberix.Controls;
 using Draberix.Models;
 using Draberix.Solus;
@@ -28,6 +29,18 @@ namespace Tests.DALBEREN
             Tela.Campo<ComboBox>(f, "cbxIndPres").SelectedIndex = 1;
             Tela.Campo<MaskedTextBox>(f, "txtCNPJEntrega").Text = "44555666000181";
             Tela.Campo<TextBox>(f, "txtIEEntrega").Text = "ISENTO";
+        }
+
+        private static Tela.Passo Pedido(string codigo)
+        {
+            return new Tela.Passo(f => f is frmSelecaoNF, f =>
+            {
+                Tela.Campo<TextBox>(f, "txtCodCli").Text = "1";
+                Tela.Campo<TextBox>(f, "txtCod").Text = codigo;
+                Chama(f, "btnBusca_Click", f, EventArgs.Empty);
+                Chama(f, "btnAdicionar_Click", f, EventArgs.Empty);
+                Chama(f, "btnConfirmar_Click", f, EventArgs.Empty);
+            });
         }
 
         private static Tela.Passo Item(decimal aliquotaIcms, Action<Form> depois = null)
@@ -59,14 +72,7 @@ namespace Tests.DALBEREN
             int numero = UltimoNumero() + 1;
             int codigo = 0;
             Tela.Durante(() => CadEmissao.Rg_OnInsert(out codigo),
-                new Tela.Passo(f => f is frmSelecaoNF, f =>
-                {
-                    Tela.Campo<TextBox>(f, "txtCodCli").Text = "1";
-                    Tela.Campo<TextBox>(f, "txtCod").Text = "1";
-                    Chama(f, "btnBusca_Click", f, EventArgs.Empty);
-                    Chama(f, "btnAdicionar_Click", f, EventArgs.Empty);
-                    Chama(f, "btnConfirmar_Click", f, EventArgs.Empty);
-                }),
+                Pedido("1"),
                 new Tela.Passo(Carregada, f =>
                 {
                     PreencheCapa(f);
@@ -90,6 +96,51 @@ namespace Tests.DALBEREN
                 f.Close();
             }));
             Assert.Equal("Pedido 9,32 0;Pedido 3,06 1", consultados);
+        }
+
+        [Fact]
+        public void DadosDeExportacaoDoItemSaoGravadosComANotaEVoltamNaConsulta()
+        {
+            const string esperado = "20230001234|230012345001|35261244555666000181550010000012341000012345|2,5000";
+            int codigo = 0;
+            Tela.Durante(() => CadEmissao.Rg_OnInsert(out codigo),
+                Pedido("2"),
+                new Tela.Passo(Carregada, f =>
+                {
+                    PreencheCapa(f);
+                    Chama(f, "AlterDets", 0);
+                    Chama(f, "AlterDets", 0);
+                    ((frmEmissao)f).ToConfirm();
+                }),
+                Item(18, f =>
+                {
+                    var exportacao = Tela.Campo<ucExportacaoItem>(f, "ucExportacao");
+                    string[] campos = esperado.Split('|');
+                    Tela.Campo<kcmTextBox>(exportacao, "txtNumDraw").Text = campos[0];
+                    Tela.Campo<kcmTextBox>(exportacao, "txtNumRegExportacao").Text = campos[1];
+                    Tela.Campo<kcmTextBox>(exportacao, "txtChaveNFeExportacao").Text = campos[2];
+                    Tela.Campo<kcmTextBox>(exportacao, "txtQtdeItemExp").Text = "2,5";
+                    Chama(exportacao, "btnAdicionar_Click", exportacao, EventArgs.Empty);
+                    Tela.Campo<talsatorTextBox>(f, "txtReducaoBC").AsDecimal = 10;
+                }),
+                new Tela.Passo(f => f is frmItemNF, f => ((frmItemNF)f).ToConfirm()));
+
+            Assert.Equal(esperado.Replace("2,5", "2.5"), Programa.Db.Dados.SQL("SELECT STRING_AGG(E.NDRAW || '|' || E.NRE || '|' || E.CHAVENFE || '|' || E.QTDEEXPORT, ';') FROM NFFATITEMEXPORTACAO E JOIN NFFATITEM I ON I.IDNFFATITEM = E.IDNFFATITEM WHERE I.IDNFFAT = " + codigo).ToString());
+
+            string consultado = null;
+            Tela.Durante(() => CadEmissao.Rg_OnToConsult(ref codigo),
+                new Tela.Passo(Carregada, f =>
+                {
+                    Chama(f, "AlterDets", 0);
+                    f.Close();
+                }),
+                new Tela.Passo(f => f is frmItemNF, f =>
+                {
+                    var lista = Tela.Campo<ListView>(Tela.Campo<ucExportacaoItem>(f, "ucExportacao"), "lstItemExp");
+                    consultado = string.Join(";", lista.Items.Cast<ListViewItem>().Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text))));
+                    ((frmItemNF)f).ToCancel();
+                }));
+            Assert.Equal(esperado, consultado);
         }
 
         [Fact]

@@ -88,6 +88,7 @@ namespace DALBEREN.Nota
                 }
 
                 gravaDetImportacao();
+                gravaDetExportacao();
 
                 setaProgresso("Gravando as formas de pagamento...", ref inicio, ref str, ref total, false);
                 gravarNotaFormaPgto(ID.ToInt(), nrNota);
@@ -500,6 +501,23 @@ namespace DALBEREN.Nota
                     sqlAdi.AddField("CODFABRICESTRANG", adicao.CODFABRICESTRANG);
                     sqlAdi.AddField("VLRDESCITEMDI", adicao.VLRDESCITEMDI);
                     sqlAdi.Insert();
+                }
+            }
+        }
+
+        private void gravaDetExportacao()
+        {
+            for (int i = 0; i < clsNota.Fat.Itens.Count && i < nota.Itens.Count; i++)
+            {
+                foreach (clsNota.DETALHES_EXPORTACAO exportacao in clsNota.Fat.Itens[i].DetExport.Tab)
+                {
+                    SqlAssistant sqlExp = new SqlAssistant(Global.db.Dados, "NFFATITEMEXPORTACAO");
+                    sqlExp.AddField("IDNFFATITEM", nota.Itens[i].Tab.IDNFFATITEM);
+                    sqlExp.AddField("NDRAW", exportacao.NDRAW);
+                    sqlExp.AddField("NRE", exportacao.NRE);
+                    sqlExp.AddField("CHAVENFE", exportacao.CHAVENFE);
+                    sqlExp.AddField("QTDEEXPORT", exportacao.QTDEEXPORT);
+                    sqlExp.Insert();
                 }
             }
         }

@@ -15,6 +15,7 @@ namespace DALBEREN.Nota {
         #region Campos
 
         public clsNota._ItemNota Itm;
+        private UsrControl.ucExportacaoItem ucExportacao;
         private TipoFinalidadeNFe finalidadeNfe;
         private bool usaCSOSN;
         private int nrModeloNF;
@@ -45,6 +46,8 @@ namespace DALBEREN.Nota {
         public frmItemNF(clsNota._ItemNota item, TipoFinalidadeNFe finalidade, int nrModelo) {
             InitializeComponent();
             Itm = item;
+            ucExportacao = new UsrControl.ucExportacaoItem(Itm);
+            tbExportacao.Controls.Add(ucExportacao);
             finalidadeNfe = finalidade;
             nrModeloNF = nrModelo;
             usaCSOSN = Global.aRegimeTributario == 1;
@@ -98,6 +101,7 @@ namespace DALBEREN.Nota {
                 return;
 
             atualizaValores();
+            ucExportacao.AdicionaExportacoesItem();
             base.ToConfirm();
         }
 

@@ -16,6 +16,7 @@ namespace DALBEREN.Nota {
             this.tbICMS = new System.Windows.Forms.TabPage();
             this.tbOutrosTributos = new System.Windows.Forms.TabPage();
             this.tbImportacao = new System.Windows.Forms.TabPage();
+            this.tbExportacao = new System.Windows.Forms.TabPage();
             this.lblCodBarra = new System.Windows.Forms.Label();
             this.txtCodBarra = new Draberix.Controls.kcmTextBox(this.components);
             this.lblDescricao = new System.Windows.Forms.Label();
@@ -238,6 +239,7 @@ namespace DALBEREN.Nota {
             this.tcEdit.Controls.Add(this.tbICMS);
             this.tcEdit.Controls.Add(this.tbOutrosTributos);
             this.tcEdit.Controls.Add(this.tbImportacao);
+            this.tcEdit.Controls.Add(this.tbExportacao);
             this.tcEdit.Location = new System.Drawing.Point(8, 8);
             this.tcEdit.SelectedIndex = 0;
             this.tcEdit.Size = new System.Drawing.Size(750, 424);
@@ -333,6 +335,16 @@ namespace DALBEREN.Nota {
             this.tbImportacao.TabIndex = 3;
             this.tbImportacao.Text = "Importação";
             this.tbImportacao.UseVisualStyleBackColor = true;
+            // 
+            // tbExportacao
+            // 
+            this.tbExportacao.Location = new System.Drawing.Point(4, 22);
+            this.tbExportacao.Name = "tbExportacao";
+            this.tbExportacao.Padding = new System.Windows.Forms.Padding(3);
+            this.tbExportacao.Size = new System.Drawing.Size(742, 398);
+            this.tbExportacao.TabIndex = 4;
+            this.tbExportacao.Text = "Exportação";
+            this.tbExportacao.UseVisualStyleBackColor = true;
             // 
             // lblCodBarra
             // 
@@ -2356,6 +2368,7 @@ namespace DALBEREN.Nota {
         private System.Windows.Forms.TabPage tbICMS;
         private System.Windows.Forms.TabPage tbOutrosTributos;
         private System.Windows.Forms.TabPage tbImportacao;
+        private System.Windows.Forms.TabPage tbExportacao;
         private System.Windows.Forms.Label lblCodBarra;
         private Draberix.Controls.kcmTextBox txtCodBarra;
         private System.Windows.Forms.Label lblDescricao;

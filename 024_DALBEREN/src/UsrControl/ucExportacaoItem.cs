@@ -11,7 +11,7 @@ namespace DALBEREN.UsrControl
     public partial class ucExportacaoItem : UserControl
     {
         /// <summary>
-        /// Id of the invoice item. Zero or less means nothing is loaded from the database.
+        /// Id of the invoice item, zero while it is not saved.
         /// </summary>
         int idx = 0;
         /// <summary>
@@ -37,8 +37,8 @@ namespace DALBEREN.UsrControl
 
             this.idx = item.idNffatitem;
             this.itemNota = item;
-            if (this.idx > 0)
-                CarregaExpItemBanco(this.idx);
+            foreach (DETALHES_EXPORTACAO itExp in item.DetExport.Tab)
+                this.AdicionaItem(itExp.NDRAW, itExp.NRE, itExp.CHAVENFE, itExp.QTDEEXPORT.ToString());
 
         }
 
@@ -84,11 +84,11 @@ namespace DALBEREN.UsrControl
         }
 
         /// <summary>
-        /// Appends to DetExport.Tab without clearing it, so a second call adds every entry again.
-        /// Always returns true.
+        /// Replaces DetExport.Tab with the entries of the list. Always returns true.
         /// </summary>
         public bool AdicionaExportacoesItem()
         {
+            itemNota.DetExport.Tab.Clear();
             foreach (CamposExportacaoItem iExp in lstCamposExportacaoItem)
             {
                 DETALHES_EXPORTACAO itExp = new DETALHES_EXPORTACAO();
