@@ -68,27 +68,27 @@ namespace Tests.Reports
         [Fact]
         public void NotaDeVendaImprimeOsValoresDaNota()
         {
-            int id = Nota(9101, "AB", 1, "2003-05-10");
-            var textos = ImprimirPelaConfImp(id, "rdVenda", f => f.Controls["CodNota"].Text = "9101");
-            Assert.Contains("009101", textos);
-            Assert.Contains("CLIENTE DA NOTA 9101", textos);
+            int id = Nota(9601, "AB", 1, "2003-05-10");
+            var textos = ImprimirPelaConfImp(id, "rdVenda", f => f.Controls["CodNota"].Text = "9601");
+            Assert.Contains("009601", textos);
+            Assert.Contains("CLIENTE DA NOTA 9601", textos);
             Assert.Contains("AVENIDA BRASIL, 500 ", textos);
             Assert.Contains("VENDA DE MERCADORIA ADQUIRIDA DE TERCEIROS", textos);
             Assert.Contains("1.234,50", textos);
-            Assert.Contains("OBSERVACAO DA NOTA 9101", textos);
+            Assert.Contains("OBSERVACAO DA NOTA 9601", textos);
         }
 
         [Fact]
         public void NotaDeServicoImprimeOsItensDoFormularioEscolhido()
         {
-            int id = Nota(9102, "AB", 1, "2003-05-11");
+            int id = Nota(9602, "AB", 1, "2003-05-11");
             var textos = ImprimirPelaConfImp(id, "rdServico", f =>
             {
                 f.Controls["CodForm"].Text = "1";
-                f.Controls["CodNota"].Text = "9102";
+                f.Controls["CodNota"].Text = "9602";
             });
-            Assert.Contains("009102", textos);
-            Assert.Contains("CLIENTE DA NOTA 9102", textos);
+            Assert.Contains("009602", textos);
+            Assert.Contains("CLIENTE DA NOTA 9602", textos);
             Assert.Contains("PARAFUSO SEXTAVADO", textos);
             Assert.Contains("ARRUELA LISA", textos);
             Assert.Contains("43,90", textos);
@@ -99,29 +99,29 @@ namespace Tests.Reports
         [Fact]
         public void NotaComplementarImprimePeloArquivoDoFormulario()
         {
-            int id = Nota(9103, "AB", 2, "2003-05-12");
-            var textos = Textos(() => ConsultaNotaComplementar.Rg_OnToPrint(ref id), f => f.Controls["CodNota"].Text = "9103");
-            Assert.Contains("009103", textos);
-            Assert.Contains("CLIENTE DA NOTA 9103", textos);
+            int id = Nota(9603, "AB", 2, "2003-05-12");
+            var textos = Textos(() => ConsultaNotaComplementar.Rg_OnToPrint(ref id), f => f.Controls["CodNota"].Text = "9603");
+            Assert.Contains("009603", textos);
+            Assert.Contains("CLIENTE DA NOTA 9603", textos);
         }
 
         [Fact]
         public void NotasCanceladasDoPeriodoComTotalEContagem()
         {
-            Nota(9104, "CA", 1, "2002-02-04");
-            Nota(9105, "CA", 1, "2002-02-20");
-            Nota(9106, "AB", 1, "2002-02-21");
-            Nota(9107, "CA", 1, "2002-03-02");
+            Nota(9604, "CA", 1, "2002-02-04");
+            Nota(9605, "CA", 1, "2002-02-20");
+            Nota(9606, "AB", 1, "2002-02-21");
+            Nota(9607, "CA", 1, "2002-03-02");
             var menu = Tela.Campo<ToolStripMenuItem>(new frmPrincipal(), "mnuNotasCanceladas");
             var textos = Textos(() => menu.PerformClick(), f =>
             {
                 ((DateTimePicker)f.Controls["DataEmissaoDe"]).Value = new DateTime(2002, 2, 1);
                 ((DateTimePicker)f.Controls["DataEmissaoAte"]).Value = new DateTime(2002, 2, 28);
             });
-            Assert.Contains("009104", textos);
-            Assert.Contains("009105", textos);
-            Assert.DoesNotContain("009106", textos);
-            Assert.DoesNotContain("009107", textos);
+            Assert.Contains("009604", textos);
+            Assert.Contains("009605", textos);
+            Assert.DoesNotContain("009606", textos);
+            Assert.DoesNotContain("009607", textos);
             Assert.Contains("Nr. de Registros: 2", textos);
             Assert.Contains("2.469,00", textos);
             Assert.Contains("Página 1 de 1", textos);
@@ -130,8 +130,8 @@ namespace Tests.Reports
         [Fact]
         public void NotaDeVendaRecusaCodigoQueNaoEhNumero()
         {
-            int id = Nota(9108, "AB", 1, "2003-05-13");
-            var textos = ImprimirPelaConfImp(id, "rdVenda", f => f.Controls["CodNota"].Text = "9108' OR '1'='1");
+            int id = Nota(9608, "AB", 1, "2003-05-13");
+            var textos = ImprimirPelaConfImp(id, "rdVenda", f => f.Controls["CodNota"].Text = "9608' OR '1'='1");
             Assert.Empty(textos);
             Assert.Contains(Tela.Mensagens, m => m.Contains("Erro ao exibir o relatório"));
         }
