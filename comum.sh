@@ -1,5 +1,7 @@
 # Shared by test.sh and start.sh: installs what is missing, starts PostgreSQL 15 and creates a database
 # (owner and password "dalberen") from 024_DALBEREN/db/ when it is missing.
+# Mono's file dialogs open in the desktop folder and refuse to save or open while it is missing.
+mkdir -p ~/Desktop
 instalar_pacotes() {
   pacotes="mono-devel libmono-system-windows-forms4.0-cil libmono-system-web-services4.0-cil libgdiplus xvfb xauth postgresql gcc"
   faltam=""

@@ -24,7 +24,7 @@ ln -sfn ../Reports bin/tests/Reports
 cp "$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')"/xunit.runner.console/2.9.3/tools/net48/* bin/tests/
 saida=$(mktemp)
 set +e
-LANG=pt_BR.UTF-8 MONO_IOMAP=all xvfb-run -a mono bin/tests/xunit.console.exe bin/tests/Tests.dll -parallel none -noshadow 2>&1 | tee "$saida"
+LANG=pt_BR.UTF-8 MONO_IOMAP=all timeout 1800 xvfb-run -a mono bin/tests/xunit.console.exe bin/tests/Tests.dll -parallel none -noshadow 2>&1 | tee "$saida"
 set -e
 resumo=$(grep -E 'Total: [0-9]+' "$saida" | tail -1)
 rm -f "$saida"
