@@ -43,7 +43,7 @@ namespace DALBEREN
         Tab.NFIMPORTADA = ConvertValue.ToBool("NFIMPORTADA", ds);
         Tab.SERIE = ConvertValue.ToString("SERIE", ds);
         Tab.SUBSERIE = ConvertValue.ToString("SUBSERIE", ds);
-        Tab.TIPOES = ConvertValue.ToString("TIPOES", ds);
+        Tab.TIPOES = ConvertValue.ToString("TIPOES", ds).Trim();
         Tab.TIPONF = ConvertValue.ToInt("TIPONF", ds);
         Tab.DESCRTIPONF = ConvertValue.ToString("DESCRTIPONF", ds);
         Tab.MODELOFORM = ConvertValue.ToString("MODELOFORM", ds);

@@ -678,7 +678,7 @@ namespace DALBEREN
                         // TIPOES is read without a row index. All rows come from the same invoice,
                         // so it holds a single value. The voided invoice's movement is undone: 'E'
                         // gives Saida, anything else gives Entrada.
-                        string tipoOper = Draberix.Class.ConvertValue.ToString("TIPOES", rs);
+                        string tipoOper = Draberix.Class.ConvertValue.ToString("TIPOES", rs).Trim();
                         TipoMovimentacao tipoMov = tipoOper.Equals("E") ? TipoMovimentacao.Saida : TipoMovimentacao.Entrada;
                         alterarEstoque(Draberix.Class.ConvertValue.ToString("CODBARRA", a, rs), Draberix.Class.ConvertValue.ToDecimal("QTDE", a, rs), tipoMov, codNota, codCli);
                     }

@@ -1,4 +1,3 @@
-using System.IO;
 using System.Windows.Forms;
 using DALBEREN.Cadastros;
 using Draberix.Controls;
@@ -55,19 +54,17 @@ namespace Tests.DALBEREN
         public void FormularioGravaENaoDeixaOUltimoNumeroAbaixoDaUltimaNota()
         {
             var db = Programa.Db.Dados;
-            Directory.CreateDirectory(Path.Combine("Reports", db.BaseType));
-            File.WriteAllText(Path.Combine("Reports", db.BaseType, "NotaTeste.dll"), "");
             var frm = new frmCadFormularios();
             Assert.True(Confirmar(frm, enmStatusForm.Insert, 0, f =>
             {
                 Tela.Campo<kcmTextBox>(f, "txtModelo").Text = "55";
                 Tela.Campo<kcmTextBox>(f, "txtSerie").Text = "7";
-                Tela.Campo<kcmTextBox>(f, "txtArqForm").Text = "NotaTeste.dll";
+                Tela.Campo<kcmTextBox>(f, "txtArqForm").Text = "NotaFaturamentoVenda.dll";
                 Tela.Campo<kcmTextBox>(f, "txtid_fis_doc_icms").Text = "55";
                 Tela.Campo<kcmTextBox>(f, "txtLastNrNF").AsInt = 10;
             }));
             int codForm = frm.ID.ToInt();
-            Assert.Equal("7|10", db.SQL("SELECT SERIE || '|' || LAST_NR_NF FROM CDFORMULARIOS WHERE CODFORM = " + codForm).ToString());
+            Assert.Equal("7|10|NotaFaturamentoVenda.dll", db.SQL("SELECT SERIE || '|' || LAST_NR_NF || '|' || ARQ_FORM FROM CDFORMULARIOS WHERE CODFORM = " + codForm).ToString());
 
             db.ToModify("INSERT INTO NFFAT (CODNOTA, CODFORM) VALUES (15, " + codForm + ")");
             var edicao = new frmCadFormularios();

@@ -157,6 +157,7 @@ namespace Tests.DALBEREN
             Assert.Equal("NFE-CANC|" + nfe + "||Cancelamento permitido pelo sistema|ADMIN", File.ReadAllText(Directory.GetFiles(pasta).Single()).TrimEnd());
             Assert.Equal("AB|1|AB", Linha("SELECT N.STATUS || '|' || N.CODSTATUSNFE || '|' || I.STATUS FROM NFFAT N JOIN NFFATITEM I ON I.IDNFFAT = N.IDNFFAT WHERE N.IDNFFAT = " + outroFormulario));
             Assert.Equal(10m, Estoque(9107));
+            Assert.Equal("BT|BT", Linha("SELECT P.STATUS || '|' || I.STATUS FROM PEDIDO P JOIN PEDIDOITEM I ON I.CODPEDIDO = P.CODPEDIDO WHERE P.CODPEDIDO = 909107"));
         }
 
         [Fact]

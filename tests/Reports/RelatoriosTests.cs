@@ -71,6 +71,7 @@ namespace Tests.Reports
             int id = Nota(9601, "AB", 1, "2003-05-10");
             var textos = ImprimirPelaConfImp(id, "rdVenda", f => f.Controls["CodNota"].Text = "9601");
             Assert.Contains("009601", textos);
+            Assert.Contains("X", textos);
             Assert.Contains("CLIENTE DA NOTA 9601", textos);
             Assert.Contains("AVENIDA BRASIL, 500 ", textos);
             Assert.Contains("VENDA DE MERCADORIA ADQUIRIDA DE TERCEIROS", textos);

@@ -312,7 +312,7 @@ namespace DALBEREN.Cadastros
         /// </summary>
         private string PastaRelatorio()
         {
-            var str = @"Reports\" + Global.db.Dados.BaseType;
+            var str = @".\Reports\" + Global.db.Dados.BaseType;
             if (Directory.Exists(str))
             {
                 return str;

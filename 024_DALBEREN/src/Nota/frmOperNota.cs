@@ -493,7 +493,7 @@ namespace DALBEREN.Nota
                                                 // invoice ('E') is cancelled with an exit movement
                                                 // and any other with an entry, undoing the original
                                                 // movement.
-                                                string tipoES = Draberix.Class.ConvertValue.ToString("TIPOES", ds);
+                                                string tipoES = Draberix.Class.ConvertValue.ToString("TIPOES", ds).Trim();
                                                 MovEstoque.TipoMovimentacao tipoMov = (tipoES.Equals("E")) ? MovEstoque.TipoMovimentacao.Saida : MovEstoque.TipoMovimentacao.Entrada;
                                                 alterarEstoque(Draberix.Class.ConvertValue.ToString("CODBARRA", i, ds), Draberix.Class.ConvertValue.ToDecimal("QTDE", i, ds), tipoMov, codnota);
                                             }
@@ -693,14 +693,12 @@ namespace DALBEREN.Nota
 
                             if (!geroUnfe)
                             {
-                                // The header is reopened before the items, without checking
-                                // whether the update succeeded.
+                                // The header is reopened before the items; an item is skipped
+                                // when the update before it failed.
                                 bool flgOper = Global.db.Dados.ToModify("UPDATE NFFAT SET STATUS = 'AB' WHERE IDNFFAT = " + idnffat.ToString());
 
                                 for (int j = 0; j < ds.Tables[0].Rows.Count; j++)
                                 {
-                                    flgOper = Global.db.Dados.ToModify("UPDATE NFFATITEM SET STATUS = 'AB' WHERE IDNFFATITEM = " + Draberix.Class.ConvertValue.ToInt("IDNFFATITEM", j, ds).ToString());
-
                                     if (flgOper)
                                     {
                                         bool produto = true;
@@ -726,11 +724,13 @@ namespace DALBEREN.Nota
                                             }
                                         }
 
-                                        if (Draberix.Class.ConvertValue.ToBool("BAIXAESTOQ", j, ds))
+                                        flgOper = Global.db.Dados.ToModify("UPDATE NFFATITEM SET STATUS = 'AB' WHERE IDNFFATITEM = " + Draberix.Class.ConvertValue.ToInt("IDNFFATITEM", j, ds).ToString());
+
+                                        if (flgOper && Draberix.Class.ConvertValue.ToBool("BAIXAESTOQ", j, ds))
                                         {
                                             if (produto)
                                             {
-                                                string tipoES = Draberix.Class.ConvertValue.ToString("TIPOES", ds);
+                                                string tipoES = Draberix.Class.ConvertValue.ToString("TIPOES", ds).Trim();
                                                 // This is the opposite of cancellation: an entry
                                                 // invoice ('E') moves stock in again and any other
                                                 // moves it out, re-applying the movement the
