@@ -13,7 +13,7 @@ dotnet build Enterprise.sln -nologo -v q -clp:ErrorsOnly
 
 porta=$((20000 + RANDOM % 20000))
 while (exec 3<>/dev/tcp/127.0.0.1/$porta) 2>/dev/null; do porta=$((porta + 1)); done
-mono bin/NFeService.exe $porta > /dev/null 2>&1 &
+mono bin/NFeService.exe $porta "$BANCO_TESTE" > /dev/null 2>&1 &
 servico=$!
 trap 'kill $servico' EXIT
 until (exec 3<>/dev/tcp/127.0.0.1/$porta) 2>/dev/null; do kill -0 $servico; sleep 0.2; done

@@ -1,10 +1,13 @@
-// Stands in for the NF-e web service: serves SOAP 1.1 on http://127.0.0.1:<port>/svcNFe.asmx (port 12089, or the first argument).
+// Stands in for the NF-e web service: serves SOAP 1.1 on http://127.0.0.1:<port>/svcNFe.asmx (port 12089, or the first argument), and every
+// two seconds transmits the generated invoices of the database in Config.xml beside it (or the second argument).
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Text;
+using System.Threading;
 using System.Xml;
+using Draberix.Database;
 
 namespace NFeService
 {
@@ -24,12 +27,27 @@ namespace NFeService
             Console.WriteLine("NFeService: http://127.0.0.1:" + porta + "/svcNFe.asmx");
 
             ServicoNFe servico = new ServicoNFe();
+            DatabaseConnection banco = new DatabaseConnection(null, args.Length > 1 ? args[1] : null, null);
+            Timer transmissao = banco.Status != enmDatabaseStatus.Sucesso ? null : new Timer(_ =>
+            {
+                lock (servico)
+                {
+                    try
+                    {
+                        servico.Transmitir(banco);
+                    }
+                    catch (Exception ex)
+                    {
+                        Console.WriteLine("NFeService: transmissão falhou: " + ex.Message);
+                    }
+                }
+            }, null, 0, 2000);
             while (listener.IsListening)
             {
                 HttpListenerContext contexto = listener.GetContext();
                 try
                 {
-                    Atender(servico, contexto);
+                    lock (servico) Atender(servico, contexto);
                 }
                 catch (Exception ex)
                 {
@@ -40,6 +58,7 @@ namespace NFeService
                     contexto.Response.Close();
                 }
             }
+            GC.KeepAlive(transmissao);
             return 0;
         }
 

@@ -30,8 +30,13 @@ namespace NFeService
 
         private Resposta Enviar(XmlElement nota)
         {
-            int numero = Inteiro(nota, "Numero");
-            string serie = Texto(nota, "Serie");
+            XmlElement itens = Filho(nota, "Itens");
+            return Autorizar(Inteiro(nota, "Numero"), Texto(nota, "Serie"), Inteiro(nota, "IdNotaFiscalEmissao"), itens == null ? 0 : itens.ChildNodes.Count,
+                Decimal(Filho(nota, "Total"), "VlrTotal"), Math.Max(1, Inteiro(nota, "TipoEmissao")));
+        }
+
+        private Resposta Autorizar(int numero, string serie, int idNFFat, int itens, decimal total, int tipoEmissao)
+        {
             NotaRegistrada registrada = Buscar(numero, serie);
             if (registrada != null && registrada.Status != 3)
             {
@@ -39,18 +44,15 @@ namespace NFeService
                 return new Resposta { { "", registrada.Status }, { "chaveAcesso", registrada.ChaveAcesso }, { "protocolo", registrada.Protocolo }, { "mensagem", motivo } };
             }
 
-            registrada = new NotaRegistrada { Numero = numero, Serie = serie, IdNFFat = Inteiro(nota, "IdNotaFiscalEmissao") };
+            registrada = new NotaRegistrada { Numero = numero, Serie = serie, IdNFFat = idNFFat };
             notas[Chave(numero, serie)] = registrada;
-            XmlElement itens = Filho(nota, "Itens");
-            decimal total = Decimal(Filho(nota, "Total"), "VlrTotal");
-            if (numero <= 0 || itens == null || itens.ChildNodes.Count == 0 || total <= 0)
+            if (numero <= 0 || itens == 0 || total <= 0)
             {
                 registrada.Status = 3;
                 registrada.Retorno = "225|Rejeição: Falha no Schema XML da NF-e (sem número, sem itens ou sem valor)";
                 return new Resposta { { "", 3 }, { "mensagem", registrada.Retorno } };
             }
 
-            int tipoEmissao = Math.Max(1, Inteiro(nota, "TipoEmissao"));
             registrada.Status = 7;
             registrada.ChaveAcesso = GerarChave(numero, serie, tipoEmissao);
             registrada.Protocolo = NovoProtocolo();

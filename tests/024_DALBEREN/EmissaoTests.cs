@@ -14,12 +14,12 @@ namespace Tests.DALBEREN
 {
     public class EmissaoTests
     {
-        private static object Chama(object objeto, string metodo, params object[] args)
+        internal static object Chama(object objeto, string metodo, params object[] args)
         {
             return objeto.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(objeto, args);
         }
 
-        private static void PreencheCapa(Form f)
+        internal static void PreencheCapa(Form f)
         {
             Tela.Campo<TextBox>(f, "txtNrMod").Text = "1";
             Chama(f, "txtNrMod_Leave", f, EventArgs.Empty);
@@ -31,7 +31,7 @@ namespace Tests.DALBEREN
             Tela.Campo<TextBox>(f, "txtIEEntrega").Text = "ISENTO";
         }
 
-        private static Tela.Passo Pedido(string codigo)
+        internal static Tela.Passo Pedido(string codigo)
         {
             return new Tela.Passo(f => f is frmSelecaoNF, f =>
             {
@@ -43,7 +43,7 @@ namespace Tests.DALBEREN
             });
         }
 
-        private static Tela.Passo Item(decimal aliquotaIcms, Action<Form> depois = null)
+        internal static Tela.Passo Item(decimal aliquotaIcms, Action<Form> depois = null)
         {
             return new Tela.Passo(f => f is frmItemNF, f =>
             {
@@ -55,7 +55,7 @@ namespace Tests.DALBEREN
             });
         }
 
-        private static bool Carregada(Form f)
+        internal static bool Carregada(Form f)
         {
             return f is frmEmissao && !Application.OpenForms.OfType<frmAviso>().Any();
         }

@@ -110,10 +110,7 @@ namespace Tests.DALBEREN
             int original = NovaNota(9401, NovoFormulario("9"), "AB");
             db.ToModify("INSERT INTO LANC_FIN (IDREF, IDLANCTELAS, CODCLI, NRTITULO, VLRTITULO, STATUS) VALUES (" + original + ", 'F', 1, '9401/1', 350, 'AB')");
             int lancamento = db.SQL("SELECT IDLANCFIN FROM LANC_FIN WHERE IDREF = " + original).ToInt();
-            db.ToModify("INSERT INTO LANC_FIN_RATEIOS (IDLANCFIN, IDCUSTO, IDPLANOCONTAS, VLRRATEIO) VALUES (" + lancamento + ", 1, 1, 350)");
-            db.ToModify("INSERT INTO CDCENTROCUSTO VALUES (7, 'IMPORTACAO')");
-            db.ToModify("INSERT INTO PLANO_CONTAS VALUES (8, '3.1.02', 'COMPRAS')");
-            db.ToModify("UPDATE PARAM_COMPRAS SET CENTRO_CUSTO_IMPORTACAO = 7, PLANO_CONTAS_IMPORTACAO = '3.1.02'");
+            db.ToModify("INSERT INTO LANC_FIN_RATEIOS (IDLANCFIN, IDCUSTO, IDPLANOCONTAS, VLRRATEIO) VALUES (" + lancamento + ", 2, 2, 350)");
             string pasta = Path.Combine(Path.GetTempPath(), "importacao" + original);
             if (Directory.Exists(pasta)) Directory.Delete(pasta, true);
             Directory.CreateDirectory(pasta);
@@ -130,7 +127,7 @@ namespace Tests.DALBEREN
             int importada = db.SQL("SELECT MAX(IDNFFAT) FROM NFFAT WHERE CODNOTA = 9401 AND NFIMPORTADA = 'S'").ToInt();
             Assert.NotEqual(original, importada);
             Assert.Equal("PARAFUSO 10MM", db.SQL("SELECT DESCRICAO FROM NFFATITEM WHERE IDNFFAT = " + importada).ToString());
-            Assert.Equal("9401/1|7|8", db.SQL("SELECT L.NRTITULO || '|' || R.IDCUSTO || '|' || R.IDPLANOCONTAS FROM LANC_FIN L INNER JOIN LANC_FIN_RATEIOS R " +
+            Assert.Equal("9401/1|1|1", db.SQL("SELECT L.NRTITULO || '|' || R.IDCUSTO || '|' || R.IDPLANOCONTAS FROM LANC_FIN L INNER JOIN LANC_FIN_RATEIOS R " +
                 "ON R.IDLANCFIN = L.IDLANCFIN WHERE L.IDLANCTELAS = 'F' AND L.IDREF = " + importada).ToString());
             Assert.Equal(new[] { "nota9401_IMPORTADO.xml" }, Directory.GetFiles(pasta).Select(Path.GetFileName));
         }

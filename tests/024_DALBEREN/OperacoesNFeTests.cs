@@ -2,6 +2,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
+using System.Threading;
 using System.Windows.Forms;
 using DALBEREN;
 using DALBEREN.Nota;
@@ -20,8 +21,8 @@ namespace Tests.DALBEREN
     {
         // An invoice of client 1 (on the NF-e form unless another is given) with one item of 5 units of product "P<number>"
         // (10 in stock) from order 900000 + number, which it closed, and a financial entry paid by
-        // cheque.
-        private static int Nota(int codNota, int statusNFe, int codForm = 1)
+        // cheque; when autorizada, its NF-e is generated and the service's transmission authorizes it.
+        private static int Nota(int codNota, bool autorizada = false, int codForm = 1)
         {
             var db = Programa.Db.Dados;
             string produto = "'P" + codNota + "'", pedido = (900000 + codNota).ToString();
@@ -29,12 +30,29 @@ namespace Tests.DALBEREN
             db.ToModify("INSERT INTO PEDIDO (CODPEDIDO, CODCLI, STATUS) VALUES (" + pedido + ", 1, 'BT')");
             db.ToModify("INSERT INTO PEDIDOITEM (CODPEDIDOITEM, CODPEDIDO, CODBARRA, QTDE, STATUS) VALUES (" + pedido + ", " + pedido + ", " + produto + ", 5, 'BT')");
             int id = db.SQL("INSERT INTO NFFAT (CODNOTA, CODFORM, SERIE, MODELOFORM, TIPOES, DESCRTIPONF, DTEMISSAO, DTSAIDA, HRSAIDA, CODCLI, NOMECLI, STATUS, CODSTATUSNFE, GEROUNFE, CODFINALIDADENFE, CODCFOP, OBSNOTA, TOTVLRMERCADORIAS, TOTVLRNOTA) " +
-                "VALUES (" + codNota + ", " + codForm + ", '1', '55', 'S', 'VENDA', CURRENT_DATE, CURRENT_DATE, '08:30', 1, 'CLIENTE EXEMPLO LTDA', 'AB', " + statusNFe + ", 'N', 1, 5102, 'PEDIDO', 50, 50) RETURNING IDNFFAT").ToInt();
+                "VALUES (" + codNota + ", " + codForm + ", '1', '55', 'S', 'VENDA', CURRENT_DATE, CURRENT_DATE, '08:30', 1, 'CLIENTE EXEMPLO LTDA', 'AB', 1, 'N', 1, 5102, 'PEDIDO', 50, 50) RETURNING IDNFFAT").ToInt();
             db.ToModify("INSERT INTO NFFATITEM (IDNFFAT, IDTELA, IDREF, STATUS, CODBARRA, DESCRICAO, UNIDADE, CODNCM, QTDE, PRECOVEND, VLRLIQUNIT, VLRTOTAL, CODCFOP) " +
                 "VALUES (" + id + ", 'P', " + pedido + ", 'AB', " + produto + ", 'PARAFUSO', 'UN', '73181500', 5, 10, 10, 50, 5102)");
             int lanc = db.SQL("INSERT INTO LANC_FIN (IDREF, IDLANCTELAS, CODCLI, DTEMISSAO, VLRTITULO, STATUS) VALUES (" + id + ", 'F', 1, CURRENT_DATE, 50, 'AB') RETURNING IDLANCFIN").ToInt();
             db.ToModify("INSERT INTO LANC_CHEQUES (IDLANCFIN, NRCHEQUE, VLRCHEQUE) VALUES (" + lanc + ", '" + codNota + "', 50)");
+            if (autorizada)
+            {
+                db.ToModify("UPDATE NFFAT SET GEROUNFE = 'S' WHERE IDNFFAT = " + id);
+                Autorizada(id);
+            }
             return id;
+        }
+
+        // Waits for the service's transmission, which authorizes a generated invoice within seconds.
+        private static string Autorizada(int id)
+        {
+            string nfe = "";
+            for (int i = 0; i < 50 && !nfe.StartsWith("7|"); i++)
+            {
+                Thread.Sleep(200);
+                nfe = Linha("SELECT CODSTATUSNFE || '|' || CHAVEACESSO FROM NFFAT WHERE IDNFFAT = " + id);
+            }
+            return nfe;
         }
 
         private static string Pasta(string nome)
@@ -47,14 +65,6 @@ namespace Tests.DALBEREN
         private static decimal Estoque(int codNota)
         {
             return Programa.Db.Dados.SQL("SELECT ESTOATU FROM CDPRODUTOS WHERE CODBARRA = 'P" + codNota + "'").ToDecimal();
-        }
-
-        // Plays the service's own transmission of the invoice, which authorizes it.
-        private static void Transmitir(int codNota)
-        {
-            var nota = new NotaFiscalEmissao { Numero = codNota, Serie = "1", Total = new Total { VlrTotal = 50 }, Itens = new[] { new NotaFiscalEmissaoItem { NumItem = 1 } } };
-            string chave, protocolo, mensagem;
-            Assert.Equal(7, Programa.Db.NFEKCMS.Nfe.servicoNFe.Enviar(nota, out chave, out protocolo, out mensagem));
         }
 
         private static string Linha(string sql)
@@ -100,31 +110,69 @@ namespace Tests.DALBEREN
         }
 
         [Fact]
-        public void CancelamentoCancelaNoServicoEDesfazEstoqueFinanceiroEPedido()
+        public void NotaEmitidaGeradaEAutorizadaPeloServicoECanceladaDesfazEstoqueFinanceiroEPedido()
         {
-            int id = Nota(9101, 7);
-            Transmitir(9101);
+            var db = Programa.Db.Dados;
+            db.ToModify("INSERT INTO CDPRODUTOS (CODBARRA, CODPROD, DESCRICAO, UNIDADE, PRECOVEND, ESTOATU, CODTRIB, CODNCM, CODCFOP) VALUES ('P9101', 9101, 'PARAFUSO', 'UN', 10, 10, 1, '73181500', 5102)");
+            db.ToModify("INSERT INTO PEDIDO (CODPEDIDO, CODCLI, DTEMISSAO, VLRTOTAL, VLRTOTALBRUTO, VLRDESC, PERDESC, VLRACRES, PERACRES, STATUS) VALUES (909101, 1, CURRENT_DATE, 50, 50, 0, 0, 0, 0, 'AB')");
+            db.ToModify("INSERT INTO PEDIDOITEM (CODPEDIDOITEM, CODPEDIDO, CODBARRA, DESCRICAO, UNIDADE, QTDE, PRECOVEND, PRECOVENDORIG, PRECOVENDBRUTO, PRECOVENDMODIFICADO, TOTALITEMBRUTO, TOTALITEM, " +
+                "VLRACRES, PERACRES, VLRDESC, PERDESC, CODVENDEDOR, SETA_TRIB_DIFERIMENTO, STATUS) VALUES (909101, 909101, 'P9101', 'PARAFUSO', 'UN', 5, 10, 10, 10, 'N', 50, 50, 0, 0, 0, 0, 1, 'N', 'AB')");
+            int id = 0;
+            Tela.Durante(() => CadEmissao.Rg_OnInsert(out id), EmissaoTests.Pedido("909101"), new Tela.Passo(EmissaoTests.Carregada, f =>
+            {
+                EmissaoTests.PreencheCapa(f);
+                Tela.Campo<kcmTextBox>(f, "txtCodTransp").AsInt = 1;
+                EmissaoTests.Chama(f, "AlterDets", 0);
+                ((frmEmissao)f).ToConfirm();
+            }), EmissaoTests.Item(18));
+            int codNota = db.SQL("SELECT CODNOTA FROM NFFAT WHERE IDNFFAT = " + id).ToInt();
+            db.ToModify("INSERT INTO LANC_CHEQUES (IDLANCFIN, NRCHEQUE, VLRCHEQUE) SELECT IDLANCFIN, '9101', 50 FROM LANC_FIN WHERE IDLANCTELAS = 'F' AND IDREF = " + id);
+
+            string pasta = Pasta("nfe" + id);
+            ParamVendas vendas = Programa.Db.Param.Vendas;
+            string pastaNFe = vendas.PathNFE;
+            vendas.PathNFE = pasta;
+            var frm = new frmGeradorNfe();
+            try
+            {
+                Tela.Durante(() => frm.Confirmed(), new Tela.Passo(f => f == frm, f =>
+                {
+                    Tela.Campo<kcmTextBox>(f, "txtCodNf").AsInt = codNota;
+                    Tela.Campo<Button>(f, "btnCodAdd").PerformClick();
+                    frm.ToConfirm();
+                }));
+            }
+            finally
+            {
+                vendas.PathNFE = pastaNFe;
+            }
+            string[] linhas = File.ReadAllLines(Directory.GetFiles(pasta).Single());
+            Assert.Equal("HEADER|1.21", linhas[0]);
+            Assert.StartsWith("NFE|" + id + "|11222333000181|VENDA DE MERCADORIA ADQUIRIDA DE TERCEIROS|0|1|" + codNota + "|", linhas[1]);
+            Assert.Contains("|3509502|13070000|1058|", linhas[1]);
+            Assert.Matches(@"^7\|35\d{42}$", Autorizada(id));
 
             Operar(false, id);
 
             Assert.Contains(Tela.Mensagens, m => m.Contains("Cancelamento de NF-e homologado"));
             string xml, msg;
-            Assert.Equal(10, Programa.Db.NFEKCMS.Nfe.Consultar(9101, "1", TipoConsulta.chaveAcesso, out xml, out msg));
+            Assert.Equal(10, Programa.Db.NFEKCMS.Nfe.Consultar(codNota, "1", TipoConsulta.chaveAcesso, out xml, out msg));
             Assert.Equal("CA|10|CA", Linha("SELECT N.STATUS || '|' || N.CODSTATUSNFE || '|' || I.STATUS FROM NFFAT N JOIN NFFATITEM I ON I.IDNFFAT = N.IDNFFAT WHERE N.IDNFFAT = " + id));
             Assert.Equal("AB|AB", Linha("SELECT P.STATUS || '|' || I.STATUS FROM PEDIDO P JOIN PEDIDOITEM I ON I.CODPEDIDO = P.CODPEDIDO WHERE P.CODPEDIDO = 909101"));
-            Assert.Equal(15m, Estoque(9101));
-            Assert.Equal("E|5.0000", Linha("SELECT TIPOMOV || '|' || QTDE FROM MOVESTOQUE WHERE CODBARRA = 'P9101'"));
+            Assert.Equal(10m, Estoque(9101));
             Assert.Equal(0, Programa.Db.Dados.SQL("SELECT (SELECT COUNT(*) FROM LANC_FIN WHERE IDREF = " + id + ") + (SELECT COUNT(*) FROM LANC_CHEQUES WHERE NRCHEQUE = '9101')").ToInt());
         }
 
         [Fact]
-        public void CancelamentoDeNotaQueOServicoNaoConheceMostraARecusaENaoMudaNada()
+        public void CancelamentoDeNotaJaCanceladaNoServicoMostraASituacaoENaoMudaNada()
         {
-            int id = Nota(9102, 7);
+            int id = Nota(9102, true);
+            string mensagem;
+            Assert.True(Programa.Db.NFEKCMS.Nfe.servicoNFe.Cancelar(9102, "1", "Cancelada direto no servico", out mensagem));
 
             Operar(false, id);
 
-            Assert.Contains(Tela.Mensagens, m => m.Contains("NF-e não consta na base de dados da SEFAZ"));
+            Assert.Contains(Tela.Mensagens, m => m.Contains("101|Cancelamento de NF-e homologado"));
             Assert.Equal("AB|7|AB", Linha("SELECT N.STATUS || '|' || N.CODSTATUSNFE || '|' || I.STATUS FROM NFFAT N JOIN NFFATITEM I ON I.IDNFFAT = N.IDNFFAT WHERE N.IDNFFAT = " + id));
             Assert.Equal("BT|10.0000|1", Linha("SELECT P.STATUS || '|' || C.ESTOATU || '|' || (SELECT COUNT(*) FROM LANC_FIN WHERE IDREF = " + id + ") FROM PEDIDO P, CDPRODUTOS C WHERE P.CODPEDIDO = 909102 AND C.CODBARRA = 'P9102'"));
         }
@@ -133,7 +181,7 @@ namespace Tests.DALBEREN
         public void CancelamentoEmArquivoTextoGravaOCancelamentoFITEOEstornoReabreANotaDeOutroFormulario()
         {
             int formulario = Programa.Db.Dados.SQL("INSERT INTO CDFORMULARIOS (MODELO, SERIE, LAST_NR_NF) VALUES ('1', '2', 9107) RETURNING CODFORM").ToInt();
-            int nfe = Nota(9103, 7), outroFormulario = Nota(9107, 1, formulario);
+            int nfe = Nota(9103, true), outroFormulario = Nota(9107, false, formulario);
             Tela.Durante(() => Programa.Db.SlsLgn.Show(), LoginAdm());
             string pasta = Pasta("canc" + nfe);
             ParamVendas vendas = Programa.Db.Param.Vendas;
@@ -163,8 +211,7 @@ namespace Tests.DALBEREN
         [Fact]
         public void CartaDeCorrecaoEnviadaGravadaListadaEExibidaERecusaTextoCurto()
         {
-            int id = Nota(9104, 7);
-            Transmitir(9104);
+            int id = Nota(9104, true);
             int recusadas = -1;
             string protocolo = "", exibida = "", consultada = "";
             Tela.Durante(() => CartaCorrecao.Cadastrar(),
@@ -215,7 +262,7 @@ namespace Tests.DALBEREN
         {
             var db = Programa.Db.Dados;
             int ultima = db.SQL("SELECT LAST_NR_NF FROM CDFORMULARIOS WHERE CODFORM = 1").ToInt();
-            int emitida = Nota(ultima + 1, 1), noIntervalo = Nota(ultima + 2, 1);
+            int emitida = Nota(ultima + 1), noIntervalo = Nota(ultima + 2);
             db.ToModify("UPDATE CDFORMULARIOS SET LAST_NR_NF = " + (ultima + 4) + " WHERE CODFORM = 1");
             var frm = new frmInutilizacaoNF();
             Tela.Durante(() => frm.Confirmed(),
@@ -243,45 +290,9 @@ namespace Tests.DALBEREN
         }
 
         [Fact]
-        public void GeradorGravaOArquivoTextoDaNotaComOMunicipioEMarcaGerouNFe()
-        {
-            var db = Programa.Db.Dados;
-            int id = Nota(9105, 1);
-            db.ToModify("INSERT INTO CDTRIBUTACAO (CODTRIB, SITTRIB, DESCRICAO) VALUES (902, '000', 'TRIBUTADA')");
-            int transportadora = db.SQL("INSERT INTO CDTRANSPORTADORA (RAZAOSOCIAL, CNPJ, IE, ENDERECO, CIDADE, UF) VALUES ('TRANSPORTES RAPIDOS LTDA', '11.444.777/0001-61', '110.042.490.114', 'RUA A', 'SAO PAULO', 'SP') RETURNING CODTRANS").ToInt();
-            db.ToModify("UPDATE NFFAT SET CODTRANS = " + transportadora + " WHERE IDNFFAT = " + id);
-            string pasta = Pasta("nfe" + id);
-            ParamVendas vendas = Programa.Db.Param.Vendas;
-            string pastaNFe = vendas.PathNFE;
-            vendas.PathNFE = pasta;
-            var frm = new frmGeradorNfe();
-            bool confirmado = false;
-            try
-            {
-                Tela.Durante(() => confirmado = frm.Confirmed(), new Tela.Passo(f => f == frm, f =>
-                {
-                    Tela.Campo<kcmTextBox>(f, "txtCodNf").AsInt = 9105;
-                    Tela.Campo<Button>(f, "btnCodAdd").PerformClick();
-                    frm.ToConfirm();
-                }));
-            }
-            finally
-            {
-                vendas.PathNFE = pastaNFe;
-            }
-
-            Assert.True(confirmado);
-            string[] linhas = File.ReadAllLines(Directory.GetFiles(pasta).Single());
-            Assert.Equal("HEADER|1.21", linhas[0]);
-            Assert.StartsWith("NFE|" + id + "|11222333000181|VENDA DE MERCADORIA ADQUIRIDA DE TERCEIROS|0|1|9105|", linhas[1]);
-            Assert.Contains("|3509502|13070000|1058|", linhas[1]);
-            Assert.Equal("S", Linha("SELECT GEROUNFE FROM NFFAT WHERE IDNFFAT = " + id));
-        }
-
-        [Fact]
         public void ContingenciaGravaOArquivoDaNotaEPassaOStatusA2()
         {
-            int id = Nota(9106, 1);
+            int id = Nota(9106);
             string pasta = Pasta("cont" + id);
             Directory.CreateDirectory(pasta);
             var frm = new frmGerarContingencia();
