@@ -208,9 +208,9 @@ namespace CalculaNF
                         {
                             if (prdt.Flags.IcmsDentro || prdt.Flags.IcmsFora)
                             {
-                                // With a base reduction the base becomes the running sum from
-                                // CalcPorCfopIcms instead of this call's base.
-                                baseIcms = prdt.PercReduc != 0 ? CalcPorCfopIcms : pv.ICMSBASE;
+                                // With a base reduction the base stays this call's base, as set
+                                // above.
+                                baseIcms = prdt.PercReduc != 0 ? baseIcms : pv.ICMSBASE;
                             }
                             else
                             {
@@ -225,9 +225,9 @@ namespace CalculaNF
                         // IPI base is kept only for goods with a non-zero IPI rate.
                         BaseIPI = (!prdt.Flags.Servico && prdt.IPI.Percent != 0) ? pv.IPIBASE : 0;
                         BaseISS = (prdt.Flags.Servico && apurar) ? pv.ISSBASE : 0;
-                        // The ST base is replaced by the running ST base sum, not this call's
-                        // clamped value.
-                        baseSubst = (prdt.Flags.SubTrib && apurar && !prdt.Flags.Servico) ? CalcPorCfopSt : 0;
+                        // The ST base stays this call's clamped value when the product has an
+                        // ST MVA percent.
+                        baseSubst = (prdt.Flags.SubTrib && apurar && !prdt.Flags.Servico && prdt.PercAliqSubtrib != 0) ? baseSubst : 0;
 
                         prdt.ICMS.Value = pv.ICMSVALOR;
                         prdt.ICMS.Percent = pv.ICMSPERCENT;
