@@ -287,6 +287,7 @@ namespace CalculaNF
           HashEmLetras["IPIVALOR"] = "R";
           HashEmLetras["ICMSBASE"] = "S";
           HashEmLetras["VLRFRETE"] = "T";
+          HashEmLetras["VLRFCPST"] = "!";
           HashEmLetras["VLRSUBST"] = "U";
           HashEmLetras["VLR_FCPST"] = "_";
           HashEmLetras["ISSBASE"] = "V";
@@ -339,6 +340,7 @@ namespace CalculaNF
         StringParaConverter = StringParaConverter.Replace("IPIVALOR", "R");
         StringParaConverter = StringParaConverter.Replace("ICMSBASE", "S");
         StringParaConverter = StringParaConverter.Replace("VLRFRETE", "T");
+        StringParaConverter = StringParaConverter.Replace("VLRFCPST", "!");
         StringParaConverter = StringParaConverter.Replace("VLRSUBST", "U");
         StringParaConverter = StringParaConverter.Replace("VLR_FCPST", "_");
         StringParaConverter = StringParaConverter.Replace("ISSBASE", "V");
@@ -390,14 +392,14 @@ namespace CalculaNF
     }
 
     /// <summary>
-    /// Classe que retorna se o caracter é um operando válido (operandos = letras maiúsculas e os símbolos @ $ % # &amp; _ Ç)
+    /// Classe que retorna se o caracter é um operando válido (operandos = letras maiúsculas e os símbolos @ $ % # &amp; _ Ç !)
     /// </summary>
     /// <param name="caracter"></param>
     private bool IsOperando(char caracter)
     {
       // Every replacement character used by transformaEmLetras must be in this list; each variable
       // is exactly one character in the converted formula.
-      string todasLetrasValidas = "@$%#&_ÇABCDEFGHIJKLMNOPQRSTUVWXYZ";
+      string todasLetrasValidas = "@$%#&_Ç!ABCDEFGHIJKLMNOPQRSTUVWXYZ";
 
       return (todasLetrasValidas.IndexOf(caracter) >= 0);
     }
@@ -587,6 +589,11 @@ namespace CalculaNF
       }
       // The value left on top of the stack is the result; any exception inside the loop leaves
       // retorno empty and the caught error is not reported.
+      if (temp != "")
+      {
+        pilhaTemp.Push(temp);
+        temp = "";
+      }
       retorno = pilhaTemp.Pop().ToString();
       }
       catch{}
