@@ -1067,7 +1067,7 @@ namespace Reports
             this.GroupHeader2.EndRender += new System.EventHandler(this.GroupHeader2__EndRender);
             this.DataBand1.BeginRender += new System.EventHandler(this.DataBand1__BeginRender);
             this.DataBand1.EndRender += new System.EventHandler(this.DataBand1__EndRender);
-            this.GroupHeader2.Rendering += new System.EventHandler(this.GroupHeader2__Rendering);
+            this.DataBand1.Rendering += new System.EventHandler(this.GroupHeader2__Rendering);
             this.DataBand1.Rendering += new System.EventHandler(this.DataBand1__Rendering);
             this.EndRender += new System.EventHandler(this.ReportWordsToEnd__EndRender);
             this.AggregateFunctions = new object[] {
