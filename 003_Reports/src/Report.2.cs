@@ -32,7 +32,7 @@ namespace Reports
         }
         public void LkpCodFormAte_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            this.CodFormDe.Text = this.LkpCodFormDe.SelectedKey.ToString();
+            this.CodFormAte.Text = this.LkpCodFormAte.SelectedKey.ToString();
         }
         /// <summary>
         /// Each group start resets this level's accumulators and clears their texts. Without the
