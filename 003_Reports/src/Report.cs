@@ -177,11 +177,11 @@ namespace Reports
 
         public void Text2__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // The dates are formatted as "MM/dd/yy" no matter what culture is current, so a date
-            // picked as 3 April 2024 prints as 04/03/24. The customer bounds are taken from the
+            // The dates are formatted as "dd/MM/yy" no matter what culture is current, so a date
+            // picked as 3 April 2024 prints as 03/04/24. The customer bounds are taken from the
             // text boxes, not the lookups, so the printed range is whatever the user typed or last
             // picked.
-            e.Value = "Cliente De: " + ToString(sender, CodCliDe.Text, true) + " - Ate: " + ToString(sender, CodCliAte.Text, true) + "   /   Data Emissao De: " + ToString(sender, DataEmissaoDe.Value.ToString("MM/dd/yy"), true) + " - Ate: " + ToString(sender, DataEmissaoAte.Value.ToString("MM/dd/yy"), true);
+            e.Value = "Cliente De: " + ToString(sender, CodCliDe.Text, true) + " - Ate: " + ToString(sender, CodCliAte.Text, true) + "   /   Data Emissao De: " + ToString(sender, DataEmissaoDe.Value.ToString("dd/MM/yy"), true) + " - Ate: " + ToString(sender, DataEmissaoAte.Value.ToString("dd/MM/yy"), true);
         }
 
         public void GroupHeader1__GetValue(object sender, Stimulsoft.Report.Events.StiValueEventArgs e)
