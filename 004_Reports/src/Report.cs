@@ -348,8 +348,8 @@ namespace Reports
 
 		public void Text49__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			// Shows TOTVLRICMSSUBST, the same field Text23 shows.
-			e.Value = this.Text49.TextFormat.Format(this.CheckExcelValue(sender, this.Cliente.TOTVLRICMSSUBST));
+			// Shows TOTVLRISS, the value for the ISS total label in Text48.
+			e.Value = this.Text49.TextFormat.Format(this.CheckExcelValue(sender, this.Cliente.TOTVLRISS));
 		}
 
 		public void Text21__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
