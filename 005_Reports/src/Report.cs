@@ -245,7 +245,7 @@ namespace Reports
 
         public void Text48__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = "Vlr. Total\r\nDesc.";
+            e.Value = "Vlr. Total\r\nOutras Desp.";
         }
 
         public void Text29__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
