@@ -526,7 +526,7 @@ namespace Reports
             this.DataSources.Add(this.Formulario);
             // Single SQL Server connection shared by all four data sources. Each source refers to
             // it by this name, so renaming it here means renaming it in every source as well.
-            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", "Data Source=192.168.1.213;Initial Catalog=DbSolus;User ID=draberix;Password=<password>", false));
+            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", System.Environment.GetEnvironmentVariable("DBSolusConnection"), false));
             // Each data source gets a Connecting handler, which runs when that source opens its
             // connection. This lets the SQL command be assigned at load time, after the dialog has
             // been answered, instead of being fixed at design time.
