@@ -90,10 +90,12 @@ namespace Draberix.RtfDecoder
             sTexto = "";
             sTmpTexto = "";
             sResultado = "";
-            // Everything before "viewkind4" is dropped; if it is absent, IndexOf gives -1 and
-            // Remove throws.
+            // Everything before "viewkind4" is dropped; if it is absent, the text is kept whole.
             iPos = aText.IndexOf("viewkind4");
-            aText = aText.Substring(0).Remove(0, iPos);
+            if (iPos != -1)
+            {
+                aText = aText.Substring(0).Remove(0, iPos);
+            }
             // Each pass takes the control words up to the next space, classifies the run by "up6"
             // (superscript) or "dn3" (subscript), then takes the text up to the next backslash.
             while (aText.IndexOf(" ") != -1)
@@ -121,10 +123,14 @@ namespace Draberix.RtfDecoder
                 bResult=(aText.IndexOf(@"\") != -1);
                 if (bResult)
                 {
-                    // When no backslash remains, sTmpTexto keeps the previous run's text, so that
-                    // text can be appended again.
                     sTmpTexto = aText.Substring(0, aText.IndexOf(@"\"));
                     aText = aText.Remove(0, aText.IndexOf(@"\"));
+                }
+                else
+                {
+                    // When no backslash remains, the rest of the text is the last run.
+                    sTmpTexto = aText;
+                    aText = "";
                 }
 
                 bResult=(sTexto == "normal");
