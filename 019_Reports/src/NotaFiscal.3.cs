@@ -40,7 +40,7 @@ namespace Reports
 	OBSNOTA,
 	ITEM.IDNFFAT, ITEM.CODPROD, ITEM.CODBARRA, ITEM.CODCFOP,
 	ITEM.DESCRICAO, ITEM.UNIDADE, ITEM.PRECOVEND,  
-	ITEM.ALIQICMS, ITEM.VLRICMS, 
+	ITEM.ALIQICMS, SUM(ITEM.VLRICMS) AS VLRICMS, 
 	ITEM.ALIQIPI, ITEM.SITTRIB, ITEM.NRPAGINA,
 	SUM(ITEM.QTDE) AS QTDETOTAL, 	
 	SUM(ITEM.VLRTOTAL) AS TOTALITEM,
@@ -556,7 +556,7 @@ GROUP BY
                 {
                     // Item columns such as CODPROD through NRPAGINA are part of the GROUP BY key,
                     // so each value here is the same for every source line merged into the current
-                    // row.
+                    // row. VLRICMS is summed over the merged lines.
                     return ((int)(Stimulsoft.Report.StiReport.ChangeType(this["CODPROD"], typeof(int), true)));
                 }
             }
