@@ -734,7 +734,7 @@ namespace Reports
 																								new Stimulsoft.Report.Dictionary.StiDataColumn("CODCFOP", "CODCFOP", "CODCFOP", typeof(string)),
 																								new Stimulsoft.Report.Dictionary.StiDataColumn("NATUREZA", "NATUREZA", "NATUREZA", typeof(string))});
 			this.DataSources.Add(this.CFOP);
-			this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", "Data Source=192.168.1.213;Initial Catalog=DbSolus;User ID=draberix;Password=<password>", false));
+			this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", Environment.GetEnvironmentVariable("DBSolusConnection"), false));
 			// Each Connecting handler runs as its data source opens, so the SQL for Fatura,
 			// FaturaItem and CFOP can be set for each run, after the dialog has been answered.
 			this.Fatura.Connecting += new System.EventHandler(this.GetFatura_SqlCommand);
