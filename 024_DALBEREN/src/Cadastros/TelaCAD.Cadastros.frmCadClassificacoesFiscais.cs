@@ -153,7 +153,11 @@ namespace DALBEREN.Cadastros
                 bOk = Global.db.SqlAst.Update("WHERE CODCLASIPI = " + txtCodClasIPI.AsInt.ToString());
 
             if (!bOk)
+            {
                 Global.ErroSql();
+                Global.db.SqlAst.Clear();
+                return;
+            }
 
             Global.db.SqlAst.Clear();
             base.ToConfirm();
