@@ -739,7 +739,7 @@ namespace DALBEREN.Cadastros
             c.CPF = txtCPF.Text;
             c.IE = txtIE.Text;
             c.municipio = cmbMunicipios.Text;
-            c.UF = cmbUF.SelectedValue.ToString();
+            c.UF = Convert.ToString(cmbUF.SelectedValue);
             c.endereco = txtEndereco.Text;
             c.numero = txtNrCasa.Text;
             c.bairro = txtBairro.Text;
