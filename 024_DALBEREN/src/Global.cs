@@ -237,7 +237,7 @@ namespace DALBEREN
 		// Carrega dados da empresa para funcionamento correto do sistema
 		public static void CarregarParamsEmpresa()
 		{
-			// Errors are swallowed, so empresa and the PIS/COFINS flags keep their previous values
+			// Errors are logged, and empresa and the PIS/COFINS flags keep their previous values
 			// (false on first load) when the lookup fails.
 			try
 			{
@@ -245,8 +245,10 @@ namespace DALBEREN
 				ApuraPisCofins = Empresa.ApuraPisCofins(ConvertValue.ToInt(aLoja));
 				ApuraCredPisCofins = Draberix.Solus.Empresa.ApuraCredPisCofins(ConvertValue.ToInt(aLoja));
 			}
-			catch
-			{ }
+			catch (Exception ex)
+			{
+				log.Save(ex);
+			}
 		}
 		
 		// Método para definir o Trata Erros e as políticas de filtro a serem utilizadas.
