@@ -542,7 +542,6 @@ namespace DALBEREN.Nota
                         DataGridViewColumn column = new DataGridViewColumn();
                         column.HeaderText = wordsCamps[i];
                         column.Name = campsInternal[i];
-                        column.DisplayIndex = ConvertValue.ToInt(indexString[i]);
                         column.CellTemplate = new DataGridViewTextBoxCell();
                         if (campsInternal[i] == "DESCRNF")
                         {
@@ -551,6 +550,16 @@ namespace DALBEREN.Nota
                             column.Width = 210;
                         }
                         dtGrid.Columns.Add(column);
+                    }
+                    // Display positions are applied once every column exists, lowest position
+                    // first, so each saved index is valid when it is set.
+                    for (int d = 0; d < indexString.Length; d++)
+                    {
+                        for (int i = 0; i < indexString.Length; i++)
+                        {
+                            if (ConvertValue.ToInt(indexString[i]) == d)
+                                dtGrid.Columns[i].DisplayIndex = d;
+                        }
                     }
                 }
             }
