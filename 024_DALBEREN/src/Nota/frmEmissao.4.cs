@@ -222,7 +222,7 @@ namespace DALBEREN.Nota
                 parametrosFinanceiro.codUser = Global.aCodUser;
                 parametrosFinanceiro.aOrigemLancamento = enmOrigemLancamento.Faturamento;
                 parametrosFinanceiro.oCodCliForn = txtCodCli.AsInt;
-                parametrosFinanceiro.oTipoLancamento = enmTipoLancamento.Pagar;
+                parametrosFinanceiro.oTipoLancamento = enmTipoLancamento.Receber;
                 parametrosFinanceiro.idNumTitulo = txtNrNota.Text;
 
                 lancFin.iniciar(parametrosFinanceiro);

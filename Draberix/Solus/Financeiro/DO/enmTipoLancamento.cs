@@ -2,6 +2,6 @@ namespace Draberix.Solus.Financeiro.DO
 {
     public enum enmTipoLancamento
     {
-        Pagar = 'P'
+        Receber = 'R'
     }
 }
