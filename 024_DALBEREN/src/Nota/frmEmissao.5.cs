@@ -253,8 +253,6 @@ namespace DALBEREN.Nota
                                         clsNota.Fat.Itens[indexItem].Calc.VlrTotalBruto += clsNota.SelDados[i].Itens[_ii].Dados.VlrTotalBruto;
                                         clsNota.Fat.Itens[indexItem].Calc.VlrTotalLiquido += clsNota.SelDados[i].Itens[_ii].Dados.VlrTotalLiq;
                                         clsNota.Fat.Itens[indexItem].Calc.VlrUnitLiquido += clsNota.SelDados[i].Itens[_ii].Dados.VlrUnitLiq;
-                                        clsNota.Fat.Itens[indexItem].Prdt.PesoBruto += clsNota.Fat.Itens[indexItem].Prdt.PesoBruto;
-                                        clsNota.Fat.Itens[indexItem].Prdt.PesoLiquido += clsNota.Fat.Itens[indexItem].Prdt.PesoLiquido; 
                                         // Recalculate the merged line at once, so its derived
                                         // values match the new sums before later items are
                                         // compared against it.
