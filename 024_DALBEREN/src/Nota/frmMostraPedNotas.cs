@@ -121,7 +121,7 @@ namespace DALBEREN.Nota
                    lstPedidos.Items[0].Selected = true;
                }
             }
-            else{Msg.Warning("Nenhum pedido encontrado para este cliente.");CarregaColunasPed();}
+            else{Msg.Warning("Nenhum pedido encontrado para este cliente.");CarregaColunasPed();CarregaColunasNf();}
         }
 
         private void CarregaColunasNf()
