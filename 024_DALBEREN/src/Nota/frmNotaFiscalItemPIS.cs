@@ -210,13 +210,13 @@ namespace DALBEREN.Nota
 
         bool CSTEntrada(int codigoCST)
         {
-            string tipoes = Global.db.Dados.SQL(string.Format("SELECT TIPOES FROM FIS_CST_PIS WHERE id_fis_cst_pis = {0} OR TIPOES IS NULL", codigoCST)).ToString();
+            string tipoes = Global.db.Dados.SQL(string.Format("SELECT TIPOES FROM FIS_CST_PIS WHERE id_fis_cst_pis = {0}", codigoCST)).ToString();
             return tipoes.Equals("E") || string.IsNullOrEmpty(tipoes);
         }
 
         bool CSTSaida(int codigoCST)
         {
-            string tipoes = Global.db.Dados.SQL(string.Format("SELECT TIPOES FROM FIS_CST_PIS WHERE id_fis_cst_pis = {0} OR TIPOES IS NULL", codigoCST)).ToString();
+            string tipoes = Global.db.Dados.SQL(string.Format("SELECT TIPOES FROM FIS_CST_PIS WHERE id_fis_cst_pis = {0}", codigoCST)).ToString();
             return tipoes.Equals("S") || string.IsNullOrEmpty(tipoes);
         }
 
