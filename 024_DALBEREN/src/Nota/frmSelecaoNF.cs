@@ -114,6 +114,7 @@ namespace DALBEREN.Nota
             LimpaListaImport();
 
             clsNota.SelDados.Clear();
+            Global.Baixar.Clear();
             Fat.Itens.Clear();
 
             trvItens.Nodes.Clear();
@@ -912,16 +913,17 @@ namespace DALBEREN.Nota
                                 }
                                 else
                                 {
-                                    impMestre.Itens.RemoveAt(j);
+                                    impMestre.Itens.Remove(item[j]);
                                 }
 
                                 // Conferred quantity still left after the last line of this
-                                // barcode is added to Itens[0] of the order.
+                                // barcode is added to that last line.
                                 if (QtdConferida > 0 && j == item.Count - 1)
                                 {
-                                    impMestre.Itens[0].Dados.Qtde = impMestre.Itens[0].Dados.Qtde + QtdConferida;
-                                    impMestre.Itens[0].Dados.VlrTotalLiq = impMestre.Itens[0].Dados.Qtde * impMestre.Itens[0].Dados.VlrUnitBruto - impMestre.Itens[0].Dados.Desconto.Value + impMestre.Itens[0].Dados.Acrescimo.Value;
-                                    impMestre.Itens[0].Dados.VlrTotalBruto = impMestre.Itens[0].Dados.Qtde * impMestre.Itens[0].Dados.VlrUnitBruto;
+                                    var itemUltimo = item[item.Count - 1];
+                                    itemUltimo.Dados.Qtde = itemUltimo.Dados.Qtde + QtdConferida;
+                                    itemUltimo.Dados.VlrTotalLiq = itemUltimo.Dados.Qtde * itemUltimo.Dados.VlrUnitBruto - itemUltimo.Dados.Desconto.Value + itemUltimo.Dados.Acrescimo.Value;
+                                    itemUltimo.Dados.VlrTotalBruto = itemUltimo.Dados.Qtde * itemUltimo.Dados.VlrUnitBruto;
                                     QtdConferida = 0;
                                 }
                             }
@@ -1057,6 +1059,7 @@ namespace DALBEREN.Nota
                 lblDetalhe.Text = "Itens";
                 Global.ServicoChecado = false;
                 clsNota.Fat.nfImportada = true;
+                clsNota.Fat.eCupom = clsNota.SelDados.Any(s => s.Dados.Tabela == ImportTabela.PDV);
 
                 this.chkQntdAuditadas.Enabled = true;
             }
@@ -1258,7 +1261,7 @@ namespace DALBEREN.Nota
                     // The sale is found by PDV and COO, narrowed to the customer when one is set.
                     // A result of 0 means no match.
                     string Prov = "SELECT P.IDVDAPDV FROM VDAPDV P "
-                                + "LEFT JOIN CDCLIENTES C ON P.CODCLI = C.CODCLI WHERE P.CODPDV = " + cmbPdv.Text + " AND P.COO = " + txtCod.AsInt.ToString() + " AND TIPO = 1";
+                                + "LEFT JOIN CDCLIENTES C ON P.CODCLI = C.CODCLI WHERE P.CODPDV = " + (cmbPdv.Text.ToInt()).ToString() + " AND P.COO = " + txtCod.AsInt.ToString() + " AND TIPO = 1";
                     if (!string.IsNullOrEmpty(txtCodCli.Text))
                     {
                         Prov += " AND P.CODCLI = " + txtCodCli.AsInt.ToString();
@@ -1418,6 +1421,7 @@ namespace DALBEREN.Nota
                     pbImportacao.Maximum = ds.Tables[0].Rows.Count;
 
                     bool qntdAuditada = false;
+                    List<_ImportMestre> listados = new List<_ImportMestre>();
                     for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                     {
                         pbImportacao.Value = i + 1;
@@ -1489,7 +1493,8 @@ namespace DALBEREN.Nota
                                 lstMestre.AddItems(new string[] { ConvertValue.ToString("STATUS", i, ds), ConvertValue.ToString("CODIGO", i, ds), ConvertValue.ToString("EMISSAO", i, ds) });
 
                                 // Each kept order starts ticked, and so do its items.
-                                lstMestre.Items[i].Checked = true;
+                                lstMestre.Items[lstMestre.Items.Count - 1].Checked = true;
+                                listados.Add(ImprtM[i]);
 
                             }
 
@@ -1497,9 +1502,9 @@ namespace DALBEREN.Nota
                         else
                         {
                             qntdAuditada = true;
-                            ImprtM.RemoveAt(i);
                         }
                     }
+                    ImprtM.RemoveAll(m => !listados.Contains(m));
                     pbImportacao.Value = 0;
                     ExibeItens(0);
                     if (lstMestre.Items.Count > 0)
@@ -1628,7 +1633,7 @@ namespace DALBEREN.Nota
                                     // Only ticked items are copied into SelDados. Unticked ones
                                     // are also deleted from the item table of dsInfo, so the
                                     // header data copied below carries only the chosen rows.
-                                    for (int nIt = 0, XItem = 0; XItem < ImprtM[i].Itens.Count; XItem++, nIt++)
+                                    for (int XItem = 0; XItem < ImprtM[i].Itens.Count; XItem++)
                                     {
 
                                         if (ImprtM[i].Itens[XItem].Selecionado)
@@ -1641,16 +1646,15 @@ namespace DALBEREN.Nota
                                         else
                                         {
                                             // remover itens não selecionados
-                                            ImprtM[i].Dados.dsInfo.Tables[1].Rows.RemoveAt(nIt);
-                                            // Itens was built from the rows of Tables[1] in the
-                                            // same order, so XItem and nIt start aligned. Once a
-                                            // row is removed, the later rows shift down by one,
-                                            // and the decrement keeps nIt on the row that matches
-                                            // the next item. Example: with three items and the
-                                            // middle one unticked, row 1 is removed and nIt drops
-                                            // to 0. It then steps to 1, which is now the third
-                                            // item's row.
-                                            nIt--;
+                                            string colId = ImprtM[i].Dados.Tabela == ImportTabela.PDV ? "IDVDAPDVITEM_CUPOM" : "CODPEDIDOITEM_PEDIDO";
+                                            DataRow linhaItem = ImprtM[i].Dados.dsInfo.Tables[1].Rows.Cast<DataRow>().FirstOrDefault(r => ConvertValue.ToInt(r.GetCell(colId).AsString()) == ImprtM[i].Itens[XItem].Dados.Id);
+                                            if (linhaItem != null)
+                                            {
+                                                ImprtM[i].Dados.dsInfo.Tables[1].Rows.Remove(linhaItem);
+                                            }
+                                            // The row is found by the item's Id, so it matches
+                                            // even when Itens no longer lines up with the rows of
+                                            // Tables[1].
                                         }
 
                                     }
