@@ -582,6 +582,7 @@ namespace DALBEREN
     /// </summary>    
     public override void ToConfirm()
     {
+      bool emAtualizacao = false;
       try
       {
         if (lvNotas.CheckedIndices.Count > 0)
@@ -602,6 +603,7 @@ namespace DALBEREN
 
               // Redraw is suspended while items are removed during the loop.
               lvNotas.BeginUpdate();
+              emAtualizacao = true;
 
               //Instancia o SQLAssistant
               Global.db.SqlAst = new SqlAssistant(Global.db.Dados, "NFFAT");
@@ -651,6 +653,7 @@ namespace DALBEREN
               }
 
               lvNotas.EndUpdate();
+              emAtualizacao = false;
               //Zera a barra de processo
               pbGeraNfe.Value = 0;
 
@@ -689,9 +692,15 @@ namespace DALBEREN
         else
           Msg.Information("Selecione uma ou mais notas para a geração de NFe!");
       }
-      catch
+      catch (Exception ex)
       {
-
+        if (emAtualizacao)
+          lvNotas.EndUpdate();
+        pbGeraNfe.Value = 0;
+        btnCancelar.Enabled = true;
+        btnConfirmar.Enabled = true;
+        lblCount.Text = "Qtde notas: " + lvNotas.CheckedIndices.Count.ToString() + "/" + lvNotas.Items.Count.ToString();
+        Msg.Information(ex.Message);
       }
     }
 
