@@ -659,10 +659,10 @@ namespace Reports
             GroupHeader1.EndRender += new System.EventHandler(this.GroupHeader1__EndRender);
             DataBand1.BeginRender += new System.EventHandler(this.DataBand1__BeginRender);
             DataBand1.EndRender += new System.EventHandler(this.DataBand1__EndRender);
-            // Rendering fires for each band instance as it is produced, so anything counted here
-            // grows once per group or once per data row.
-            GroupHeader2.Rendering += new System.EventHandler(this.GroupHeader2__Rendering);
-            GroupHeader1.Rendering += new System.EventHandler(this.GroupHeader1__Rendering);
+            // Rendering fires for each band instance as it is produced, so the sums counted here
+            // grow once per data row.
+            DataBand1.Rendering += new System.EventHandler(this.GroupHeader2__Rendering);
+            DataBand1.Rendering += new System.EventHandler(this.GroupHeader1__Rendering);
             DataBand1.Rendering += new System.EventHandler(this.DataBand1__Rendering);
             // This runs once, after the whole report has finished rendering, which is after every
             // band and group has been closed.
