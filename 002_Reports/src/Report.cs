@@ -162,9 +162,8 @@ namespace Reports
         
         public void Text2__GetValue(object sender, StiGetValueEventArgs e)
         {
-            // The title shows the range month first as MM/dd/yy, while the query sends it day
-            // first. Both come from the same picker values, so only the printed text differs.
-            e.Value = "Data Emissao De: " + this.ToString(sender, DataEmissaoDe.Value.ToString("MM/dd/yy"), true) + " - Ate: " + this.ToString(sender, DataEmissaoAte.Value.ToString("MM/dd/yy"), true);
+            // The title shows the range day first as dd/MM/yy, as the query sends it.
+            e.Value = "Data Emissao De: " + this.ToString(sender, DataEmissaoDe.Value.ToString("dd/MM/yy"), true) + " - Ate: " + this.ToString(sender, DataEmissaoAte.Value.ToString("dd/MM/yy"), true);
         }
         
         /// <summary>

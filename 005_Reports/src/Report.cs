@@ -154,9 +154,9 @@ namespace Reports
 
         public void Text2__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // Both bounds come from the dialog pickers and are printed month first with a
+            // Both bounds come from the dialog pickers and are printed day first with a
             // two-digit year.
-            e.Value = ("Data Emissao De: " + this.ToString(sender, DataEmissaoDe.Value.ToString("MM/dd/yy"), true) + " - Ate: " + this.ToString(sender, DataEmissaoAte.Value.ToString("MM/dd/yy"), true));
+            e.Value = ("Data Emissao De: " + this.ToString(sender, DataEmissaoDe.Value.ToString("dd/MM/yy"), true) + " - Ate: " + this.ToString(sender, DataEmissaoAte.Value.ToString("dd/MM/yy"), true));
         }
 
         /// <summary>
