@@ -159,6 +159,7 @@ namespace DALBEREN.Cadastros
                     if (!sim)
                     {
                         Global.ErroSql();
+                        return;
                     }
                     base.ToConfirm();
                 }

@@ -159,6 +159,7 @@ namespace DALBEREN.Cadastros
                 if (!ret)
                 {
                     Global.ErroSql();
+                    return;
                 }
 
                 base.ToConfirm();
