@@ -1167,7 +1167,7 @@ namespace Reports
                         new Stimulsoft.Report.Dictionary.StiDataColumn("CODFORM", "CODFORM", "CODFORM", typeof(int)),
                         new Stimulsoft.Report.Dictionary.StiDataColumn("MODELO", "MODELO", "MODELO", typeof(string))});
             this.DataSources.Add(this.ListFormularios);
-            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", "Data Source=192.168.1.213;Initial Catalog=DbSolus;User ID=draberix;Password=<password>", false));
+            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", System.Environment.GetEnvironmentVariable("DBSolusConnection"), false));
             this.Cliente.Connecting += new System.EventHandler(this.GetCliente_SqlCommand);
             this.ListClientes.Connecting += new System.EventHandler(this.GetListClientes_SqlCommand);
             this.ListFormularios.Connecting += new System.EventHandler(this.GetListFormularios_SqlCommand);

@@ -839,7 +839,7 @@ namespace Reports
             this.DataSources.Add(this.ListFormularios);
             // The name given here is the one the SQL sources refer to. Renaming it breaks every
             // source unless they are renamed as well.
-            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", "Data Source=192.168.1.213;Initial Catalog=DbSolus;User ID=YOUR_USER;Password=YOUR_PASSWORD", false));
+            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", System.Environment.GetEnvironmentVariable("DBSolusConnection"), false));
             // SQL is attached when each source connects rather than fixed here, so the dialog
             // values are read at connect time. The dialog therefore has to be confirmed before
             // Cliente and NFFatItens are queried.

@@ -847,7 +847,7 @@ namespace Reports
             this.DataSources.Add(this.LstCFOP);
             // The SQL data sources connect through this database entry by name, so the name given
             // here must match the one those sources use.
-            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", "Data Source=203.0.113.10;Initial Catalog=DbSolus;User ID=<user>;Password=<password>", false));
+            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", System.Environment.GetEnvironmentVariable("DBSolusConnection"), false));
             // The SQL command for each data source is assigned when that source connects, not
             // here. The dialog criteria can therefore shape the query only if the source connects
             // after the dialog has been confirmed.

@@ -815,7 +815,7 @@ namespace Reports
             // 
             // Creating Databases and connections
             // 
-            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", @"Data Source=192.168.1.213;Initial Catalog=DbSolus;User ID=<user>;Password=<password>", false));
+            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", System.Environment.GetEnvironmentVariable("DBSolusConnection"), false));
 
             // 
             // Fatura

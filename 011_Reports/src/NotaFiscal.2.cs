@@ -554,7 +554,7 @@ public void InitializeComponent2()
     #region databases
     // The connection is registered under the name "DBSolusConnection". A source that refers to its
     // connection looks it up by this exact string, so renaming it here breaks those lookups.
-    this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", "Data Source=192.168.1.213;Initial Catalog=DbSolus;User ID=draberix;Password=YOUR_PASSWORD", false));
+    this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", System.Environment.GetEnvironmentVariable("DBSolusConnection"), false));
     #endregion
 
     #region dataSources

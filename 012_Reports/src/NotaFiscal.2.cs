@@ -463,7 +463,7 @@ namespace Reports
             this.DataSources.Add(this.CFOP);
             // The data sources reach the database through the name "DBSolusConnection", so
             // renaming it here breaks them.
-            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", "Data Source=192.168.1.213;Initial Catalog=DbSolus;User ID=draberix;Password=<password>", false));
+            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", System.Environment.GetEnvironmentVariable("DBSolusConnection"), false));
             // The SQL for each source is supplied in its Connecting handler. That runs at connect
             // time, after the dialog has closed, so a query can use what was typed in CodNota.
             this.Fatura.Connecting += new System.EventHandler(this.GetFatura_SqlCommand);

@@ -2373,7 +2373,7 @@ namespace Reports
 			#endregion Data Source CFOP
 
 			#region Database Connections
-			this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", "Data Source=192.168.1.213;Initial Catalog=DbSolus;User ID=draberix;Password=<password>", false));
+			this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", System.Environment.GetEnvironmentVariable("DBSolusConnection"), false));
 			#endregion Database Connections
 			#endregion Data Sources
 

@@ -655,7 +655,7 @@ namespace Reports
             #endregion DataSources
 
             #region Databases
-            Dictionary.Databases.Add(new StiSqlDatabase("DBSolusConnection", @"", "Data Source=203.0.113.10;Initial Catalog=DbSolus;User ID=<user>;Password=<password>", false));
+            Dictionary.Databases.Add(new StiSqlDatabase("DBSolusConnection", @"", System.Environment.GetEnvironmentVariable("DBSolusConnection"), false));
             #endregion Databases
 
             #region Connecting

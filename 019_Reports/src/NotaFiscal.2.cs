@@ -521,8 +521,8 @@ namespace Reports
 			this.DataSources.Add(Nota);
 			// The database is registered under the name "DBSolusConnection", and anything that
 			// looks it up by that name stops resolving if it is renamed. Server, catalog and login
-			// all live in this one string, so pointing the report elsewhere means editing it here.
-			this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", @"Data Source=(LOCAL)\SQLEXPRESS;Initial Catalog=DbSolus_SELREREX;User ID=draberix;Password=<password>", false));
+			// come from the DBSolusConnection environment variable.
+			this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", System.Environment.GetEnvironmentVariable("DBSolusConnection"), false));
 			// Attached after Nota is in DataSources, so GetNota_SqlCommand runs whenever Nota
 			// opens its connection during rendering.
 			Nota.Connecting += new System.EventHandler(GetNota_SqlCommand);

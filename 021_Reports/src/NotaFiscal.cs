@@ -2231,7 +2231,7 @@ namespace Reports
 			this.DataSources.Add(this.FaturaItem);
 			this.DataSources.Add(this.CFOP);
 			this.DataSources.Add(this.Formulario);
-			this.Dictionary.Databases.Add(new StiSqlDatabase("DBSolusConnection", "", "Data Source=192.168.1.213;Initial Catalog=DbSolus;User ID=draberix;Password=YOUR_PASSWORD", false));
+			this.Dictionary.Databases.Add(new StiSqlDatabase("DBSolusConnection", "", System.Environment.GetEnvironmentVariable("DBSolusConnection"), false));
 			this.Fatura.Connecting += new System.EventHandler(this.GetFatura_SqlCommand);
 			this.FaturaItem.Connecting += new System.EventHandler(this.GetFaturaItem_SqlCommand);
 			this.CFOP.Connecting += new System.EventHandler(this.GetCFOP_SqlCommand);

@@ -800,10 +800,8 @@ namespace Reports
             this.DataSources.Add(this.Financeiro);
             // Two named connections are declared. Data sources bind to a connection by this name,
             // so renaming a connection breaks the sources that use it.
-            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBNfeConnection", "DBNfeConnection", "Password=<password>;Data Source=nfe-db.example;Integrated Security=False;In" +
-                        "itial Catalog=DBNFE_master;User ID=draberix", false));
-            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "DBSolusConnection", "User ID=draberix;Data Source=(local)\\sqlexpress;Initial Catalog=DBSOLUS_DRABERIX_atual;In" +
-                        "tegrated Security=False;Password=<password>", false));
+            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBNfeConnection", "DBNfeConnection", System.Environment.GetEnvironmentVariable("DBNfeConnection"), false));
+            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "DBSolusConnection", System.Environment.GetEnvironmentVariable("DBSolusConnection"), false));
             // The Connecting handlers run as each data source opens, before its query executes.
             // That is where each query's command is prepared.
             this.Notas.Connecting += new System.EventHandler(this.GetNotas_SqlCommand);

@@ -1039,8 +1039,7 @@ namespace Reports
             this.DataSources.Add(this.Totais);
             // The connection is registered under the name DBSolusConnection. The data sources look
             // the connection up by this name, so renaming it breaks them.
-            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "DBSolusConnection", "Persist Security Info=True;User ID=sa;Data Source=(local)\\sqlexpress;Initial Catalog=DBSO" +
-                        "LUS_NFE;Integrated Security=False;Password=<password>", false));
+            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "DBSolusConnection", System.Environment.GetEnvironmentVariable("DBSolusConnection"), false));
             // Each data source gets its SQL from its Connecting handler, which runs when the
             // source connects. The query is set at that point, so values entered in the dialog are
             // available to it.
