@@ -62,13 +62,13 @@ where
             // summed. For example, two rows of the same product on page 1 with qtde 2 and 3 and
             // vlrtotal 20 and 30 become one row with qtdetotal 5 and totalitem 50. Because
             // nrpagina and vlricms are part of the key, the same product on two pages, or with two
-            // different vlricms values, stays as separate rows. vlricms is shown per row, not
-            // summed. Every non-aggregated column in the select must also appear in the group by,
+            // different vlricms values, stays as separate rows. vlricms is summed over the merged
+            // rows. Every non-aggregated column in the select must also appear in the group by,
             // so the two commented-out columns have to be restored in both lists together.
             this.FaturaItem.SqlCommand = this.ToString(@"select 
 	item.idnffat, item.codprod, item.codbarra, item.codcfop,
 	item.descricao, item.unidade, item.precovend,  
-	/*item.vlrdescunit, item.vlracresunit,*/ item.aliqicms, item.vlricms, 
+	/*item.vlrdescunit, item.vlracresunit,*/ item.aliqicms, sum(item.vlricms) as vlricms, 
 	item.aliqipi, item.sittrib, item.nrpagina,
 	sum(item.qtde) as qtdetotal, 	
 	sum(item.vlrtotal) as totalitem

@@ -82,7 +82,7 @@ where
             this.FaturaItem.SqlCommand = @"select 
 	item.idnffat, item.codprod, item.codbarra, item.codcfop,
 	item.descricao, item.unidade, item.precovend,  
-	/*item.vlrdescunit, item.vlracresunit,*/ item.aliqicms, item.vlricms, 
+	/*item.vlrdescunit, item.vlracresunit,*/ item.aliqicms, sum(item.vlricms) as vlricms, 
 	item.aliqipi, item.sittrib, item.nrpagina,
 	sum(item.qtde) as qtdetotal, 	
 	sum(item.vlrtotal) as totalitem

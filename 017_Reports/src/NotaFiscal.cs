@@ -2415,7 +2415,7 @@ namespace Reports
 			// product at different prices stay separate. The commented-out columns have to stay
 			// out of both the select list and the group by together, or SQL Server rejects the
 			// query.
-			this.FaturaItem.SqlCommand = this.ToString("select \r\n\titem.idnffat, item.codprod, item.codbarra, item.codcfop,\r\n\titem.descricao, item.unidade, item.precovend,  \r\n\t/*item.vlrdescunit, item.vlracresunit,*/ item.aliqicms, item.vlricms, \r\n\titem.aliqipi, item.sittrib, item.nrpagina,\r\n\tsum(item.qtde) as qtdetotal, \t\r\n\tsum(item.vlrtotal) as totalitem\r\n\t\r\n\tfrom nffatitem item\r\n\r\ngroup by\r\n   item.codbarra, item.descricao, item.nrpagina,\r\n   item.idnffat, item.codprod, \r\n   item.codcfop, item.unidade, item.precovend,\r\n   /*item.vlrdescunit, item.vlracresunit,*/ item.aliqicms, item.vlricms, \r\n   item.aliqipi, item.sittrib");
+			this.FaturaItem.SqlCommand = this.ToString("select \r\n\titem.idnffat, item.codprod, item.codbarra, item.codcfop,\r\n\titem.descricao, item.unidade, item.precovend,  \r\n\t/*item.vlrdescunit, item.vlracresunit,*/ item.aliqicms, sum(item.vlricms) as vlricms, \r\n\titem.aliqipi, item.sittrib, item.nrpagina,\r\n\tsum(item.qtde) as qtdetotal, \t\r\n\tsum(item.vlrtotal) as totalitem\r\n\t\r\n\tfrom nffatitem item\r\n\r\ngroup by\r\n   item.codbarra, item.descricao, item.nrpagina,\r\n   item.idnffat, item.codprod, \r\n   item.codcfop, item.unidade, item.precovend,\r\n   /*item.vlrdescunit, item.vlracresunit,*/ item.aliqicms, item.vlricms, \r\n   item.aliqipi, item.sittrib");
 		}
 		/// <summary>
 		/// Loads the whole CFOP table, with no filter, so that both relations can find any code.

@@ -46,7 +46,7 @@ namespace Reports {
             // also appear in the group by, or the database rejects the query.
             this.FaturaItem.SqlCommand = "select \r\n\titem.idnffat, item.codvend, item.codprod, item.codbarra, item.codcfop" +
     ",\r\n\titem.descricao, item.unidade, item.precovend,  \r\n\titem.vlrdescunit, item.vlra" +
-    "cresunit, item.aliqicms, item.vlricms, \r\n\titem.aliqipi, item.sittrib, item.nrpag" +
+    "cresunit, item.aliqicms, sum(item.vlricms) as vlricms, \r\n\titem.aliqipi, item.sittrib, item.nrpag" +
     "ina,\r\n\titem.nrserie, item.receita,\r\n    sum(item.qtde) as qtdetotal, \t\r\n\tsum(ite" +
     "m.vlrtotal) as totalitem\r\n\t\r\n   from nffatitem item\r\n\r\ngroup by\r\n   item.codbarr" +
     "a, item.descricao, item.nrpagina,\r\n   item.idnffat, item.codvend, item.codprod, \r" +

@@ -1287,7 +1287,7 @@ where
             // lines.
             this.FaturaItem.SqlCommand = this.ToString(@"select
 	item.idnffat, item.codprod, item.codbarra, item.codcfop,
-	item.descricao, item.unidade, item.precovend, item.aliqicms, item.vlricms,
+	item.descricao, item.unidade, item.precovend, item.aliqicms, sum(item.vlricms) as vlricms,
 	item.aliqipi, item.sittrib, item.nrpagina,prod.idncm,
 	item.codncm,
 	sum(item.qtde) as qtdetotal,
