@@ -18,7 +18,8 @@ namespace Tests.CalculaNF
                 "ICMSVALOR=ICMSBASE*ICMSPERCENT/100",
                 "ICMSSUBSTBASE=PRDTVALOR+PRDTVALOR*ICMSSUBSMVAPERCENT/100",
                 "ICMSSUBSTVALOR=ICMSSUBSTBASE*ICMSSUBSPERCENT/100-ICMSVALOR",
-                "PRDTVALORFINAL=PRDTVLRVENDA*PRDTQTDE"
+                "PRDTVALORFINAL=PRDTVLRVENDA*PRDTQTDE",
+                "VLRFCPST=2"
             });
             Prod prod = new Prod { VlrVenda = 50, Qtde = 2, VlrTotal = 100, PercAliqSubtrib = 40, PercAliqSubtribNF = 18 };
             prod.ICMS.Percent = 18;
@@ -33,6 +34,7 @@ namespace Tests.CalculaNF
             Assert.Equal(18m, prod.ICMS.Value);
             Assert.Equal(140m, item.BaseSubst);
             Assert.Equal(7.2m, item.ValSubst);
+            Assert.Equal(2m, item.ValFCPst);
             Assert.Equal(100m, item.VlrTotalBruto1);
         }
     }

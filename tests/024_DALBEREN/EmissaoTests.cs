@@ -216,7 +216,7 @@ namespace Tests.DALBEREN
             int id = frm.ID.ToInt();
             Assert.Equal((ultimo + 3) + "|F|7891000400404|18.0000", db.SQL("SELECT N.CODNOTA || '|' || I.IDTELA || '|' || I.CODBARRA || '|' || I.ALIQICMS FROM NFFAT N JOIN NFFATITEM I ON I.IDNFFAT = N.IDNFFAT WHERE N.IDNFFAT = " + id).ToString());
             Assert.Equal(ultimo + 3, UltimoNumero());
-            Assert.Equal("9.0000|1", db.SQL("SELECT VLRTITULO || '|' || CODCLI FROM LANC_FIN WHERE IDLANCTELAS = 'F' AND IDREF = " + id).ToString());
+            Assert.Equal("9.0000|1|R", db.SQL("SELECT VLRTITULO || '|' || CODCLI || '|' || TIPOLANC FROM LANC_FIN WHERE IDLANCTELAS = 'F' AND IDREF = " + id).ToString());
         }
 
         [Fact]

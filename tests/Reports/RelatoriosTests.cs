@@ -124,7 +124,7 @@ namespace Tests.Reports
             Assert.DoesNotContain("009606", textos);
             Assert.DoesNotContain("009607", textos);
             Assert.Contains("Nr. de Registros: 2", textos);
-            Assert.Contains("2.469,00", textos);
+            Assert.Equal(2, textos.FindAll(t => t == "2.469,00").Count);
             Assert.Contains("Página 1 de 1", textos);
         }
 

@@ -110,9 +110,9 @@ namespace Stimulsoft.Report.Engine
                 for (int g = nivel; g < grupos.Count; g++)
                 {
                     grupos[g].AoComecar();
+                    grupos[g].AoRenderizar();
                     Colocar(grupos[g]);
                 }
-                foreach (StiGroupHeaderBand grupo in grupos) grupo.AoRenderizar();
                 banda.AoRenderizar();
                 Colocar(banda);
                 foreach (Action detalhe in Detalhes(banda)) detalhe();
