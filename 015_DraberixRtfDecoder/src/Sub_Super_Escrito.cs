@@ -94,7 +94,7 @@ namespace Draberix.RtfDecoder
             iPos = aText.IndexOf("viewkind4");
             if (iPos != -1)
             {
-                aText = aText.Substring(0).Remove(0, iPos);
+                aText = aText.Remove(0, iPos);
             }
             // Each pass takes the control words up to the next space, classifies the run by "up6"
             // (superscript) or "dn3" (subscript), then takes the text up to the next backslash.
