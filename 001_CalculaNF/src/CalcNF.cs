@@ -208,9 +208,8 @@ namespace CalculaNF
                         {
                             if (prdt.Flags.IcmsDentro || prdt.Flags.IcmsFora)
                             {
-                                // With a base reduction the base stays this call's base, as set
-                                // above.
-                                baseIcms = prdt.PercReduc != 0 ? baseIcms : pv.ICMSBASE;
+                                // With or without a base reduction the base is this call's base.
+                                baseIcms = pv.ICMSBASE;
                             }
                             else
                             {
