@@ -213,7 +213,7 @@ namespace Draberix.FIT
             DataSet dstProdutos = db.AsDataset(
             " SELECT " +
             "  I.IDNFFATITEM, I.IDNFFAT, I.CODCFOP, I.PRECOVEND, I.VLRTOTAL, I.QTDE,  P.CODPROD, P.CODBARRA, P.DESCRICAO, P.UNIDADE, I.CODNCM, T.SITTRIB, " +
-            "  I.BASESUBST, I.VLRSUBST, I.PERCREDUC,  I.BASEICMS, I.VLRICMS, I.ALIQICMS, P.PERCALIQSUBTRIB " +
+            "  I.BASESUBST, I.VLRSUBST, I.PERCREDUC,  I.BASEICMS, I.VLRICMS, I.ALIQICMS, P.PERCALIQSUBTRIB, I.ALIQSUBST " +
             " FROM NFFATITEM I " +
             " INNER JOIN CDPRODUTOS P ON P.CODBARRA = I.CODBARRA " +
             " INNER JOIN CDTRIBUTACAO T ON T.CODTRIB = P.CODTRIB " +
@@ -407,6 +407,7 @@ namespace Draberix.FIT
                 }
             }
 
+            NrLinha++;
             decimal Mercadorias = ConvertValue.ToDecimal("TOTVLRMERCADORIAS", dstNota);
             decimal Servicos = ConvertValue.ToDecimal("TOTVLRSERVICOS", dstNota);
             arquivo = arquivo +
@@ -440,8 +441,8 @@ namespace Draberix.FIT
                 delimit +
                 endln;
             // The trailer line counts itself. For a note with two products, the count is header,
-            // NFE, retirada, transporte, dados adicionais, two products, plus one here, for a
-            // total of 8. The NFE-TOTAL line is not counted.
+            // NFE, retirada, transporte, dados adicionais, two products, total, plus one here, for
+            // a total of 9.
             NrLinha++;
 
             arquivo = arquivo +
@@ -508,7 +509,7 @@ namespace Draberix.FIT
                 fd.get("Perc MVA", ConvertValue.ToDecimal("PERCALIQSUBTRIB", idx, dst), 2, TipoFIT.Numero, 15, true) + delimit +
                 fd.get("Perc Reduc ICMS", ConvertValue.ToDecimal("PERCREDUC", idx, dst), 2, TipoFIT.Numero, 15, true) + delimit +
                 fd.get("Valor da Base Calculo do ICMS ST", ConvertValue.ToDecimal("BASESUBST", idx, dst), 2, TipoFIT.Numero, 15, true) + delimit +
-                fd.get("Alíquota do ICMS Subst.Trib.", ConvertValue.ToDecimal("PERCALIQSUBTRIB", idx, dst), 2, TipoFIT.Numero, 15, true) + delimit +
+                fd.get("Alíquota do ICMS Subst.Trib.", ConvertValue.ToDecimal("ALIQSUBST", idx, dst), 2, TipoFIT.Numero, 15, true) + delimit +
                 fd.get("Valor do ICMS ST", ConvertValue.ToDecimal("VLRSUBST", idx, dst), 2, TipoFIT.Numero, 15, true) + delimit;
 
                 return t;
@@ -612,7 +613,7 @@ namespace Draberix.FIT
                 fd.get("Perc MVA", ConvertValue.ToDecimal("PERCALIQSUBTRIB", idx, dst), 2, TipoFIT.Numero, 15, true) + delimit +
                 delimit +
                 fd.get("Valor da Base Calculo do ICMS ST", ConvertValue.ToDecimal("BASESUBST", idx, dst), 2, TipoFIT.Numero, 15, true) + delimit +
-                fd.get("Alíquota do ICMS Subst.Trib.", ConvertValue.ToDecimal("PERCALIQSUBTRIB", idx, dst), 2, TipoFIT.Numero, 15, true) + delimit +
+                fd.get("Alíquota do ICMS Subst.Trib.", ConvertValue.ToDecimal("ALIQSUBST", idx, dst), 2, TipoFIT.Numero, 15, true) + delimit +
                 fd.get("Valor do ICMS ST", ConvertValue.ToDecimal("VLRSUBST", idx, dst), 2, TipoFIT.Numero, 15, true) + delimit;
                 return t;
             }

@@ -11,12 +11,12 @@ namespace Tests.FIT
         public void NotaGravaOArquivoTextoDaNotaInserida()
         {
             var db = Banco.Conexao();
-            db.ToModify("INSERT INTO CDTRIBUTACAO (CODTRIB, SITTRIB, DESCRICAO) VALUES (900, '000', 'TRIBUTADA')");
-            db.ToModify("INSERT INTO CDPRODUTOS (CODBARRA, CODPROD, DESCRICAO, UNIDADE, CODTRIB, CODNCM) VALUES ('7890000000900', 900, 'PARAFUSO SEXTAVADO', 'UN', 900, '73181500')");
+            db.ToModify("INSERT INTO CDTRIBUTACAO (CODTRIB, SITTRIB, DESCRICAO) VALUES (900, '010', 'TRIBUTADA COM ST')");
+            db.ToModify("INSERT INTO CDPRODUTOS (CODBARRA, CODPROD, DESCRICAO, UNIDADE, CODTRIB, CODNCM, PERCALIQSUBTRIB) VALUES ('7890000000900', 900, 'PARAFUSO SEXTAVADO', 'UN', 900, '73181500', 40)");
             int trans = db.SQL("INSERT INTO CDTRANSPORTADORA (RAZAOSOCIAL, CNPJ, IE, ENDERECO, CIDADE, UF) VALUES ('TRANSPORTES RAPIDOS LTDA', '11.444.777/0001-61', '110.042.490.114', 'RUA A', 'SAO PAULO', 'SP') RETURNING CODTRANS").ToInt();
             int id = db.SQL("INSERT INTO NFFAT (CODNOTA, SERIE, DTEMISSAO, DTSAIDA, HRSAIDA, TIPOES, CODCLI, CODTRANS, CONTAFRETE, TOTVLRMERCADORIAS, TOTBASEICMS, TOTVLRICMS, TOTVLRNOTA, OBSNOTA) " +
                 "VALUES (321, '1', '10/12/2026', '11/12/2026', '08:30:00', 'S', 1, " + trans + ", '2', 100, 100, 18, 100, 'PEDIDO 55') RETURNING IDNFFAT").ToInt();
-            db.ToModify("INSERT INTO NFFATITEM (IDNFFAT, CODBARRA, CODCFOP, QTDE, PRECOVEND, VLRTOTAL, CODNCM, BASEICMS, ALIQICMS, VLRICMS) VALUES (" + id + ", '7890000000900', 5102, 2, 50, 100, '73181500', 100, 18, 18)");
+            db.ToModify("INSERT INTO NFFATITEM (IDNFFAT, CODBARRA, CODCFOP, QTDE, PRECOVEND, VLRTOTAL, CODNCM, BASEICMS, ALIQICMS, VLRICMS, BASESUBST, ALIQSUBST, VLRSUBST) VALUES (" + id + ", '7890000000900', 5102, 2, 50, 100, '73181500', 100, 18, 18, 140, 18, 7.2)");
             string pasta = Path.Combine(Path.GetTempPath(), "fit" + id);
             if (Directory.Exists(pasta)) Directory.Delete(pasta, true);
 
@@ -34,8 +34,9 @@ namespace Tests.FIT
             Assert.Contains("|3509502|13070000|1058|", linhas[1]);
             Assert.StartsWith("NFE-TRANSP|" + id + "|1|11444777000161|TRANSPORTES RAPIDOS LTDA|110042490114|", linhas[3]);
             Assert.StartsWith("NFE-PRODUTO|" + id + "|1|900||PARAFUSO SEXTAVADO|73181500|||5102|UN|20000|500000|10000|", linhas[5]);
+            Assert.Contains("|0|10|0|10000|1800|1800|0|4000|000|14000|1800|720|", linhas[5]);
             Assert.StartsWith("NFE-TOTAL|" + id + "|10000|1800|", linhas[6]);
-            Assert.Equal("TRAILLER|7", linhas[7]);
+            Assert.Equal("TRAILLER|8", linhas[7]);
             Assert.Equal(linhas, File.ReadAllLines(arquivos[1]));
         }
     }
