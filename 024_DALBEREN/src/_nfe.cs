@@ -49,6 +49,8 @@ namespace DALBEREN
 
 		public bool Cancelamento(int Id, string motivo, string user)
 		{
+				FIT_Erros.lstErros.Clear();
+
 				// Returns true on every path, including a missing folder and NF-e turned off; only
 				// the warning tells a blank folder apart.
 				if(Global.db.Param.Vendas.GeraNFE && Global.db.Param.Vendas.TipoNFE == Draberix.Solus.Param.enmTipoNFe.NFe)

@@ -164,16 +164,19 @@ namespace Tests.DALBEREN
         }
 
         [Fact]
-        public void CancelamentoDeNotaJaCanceladaNoServicoMostraASituacaoENaoMudaNada()
+        public void CancelamentoDeNotaJaCanceladaNoServicoOuComTituloBaixadoMostraASituacaoENaoMudaNada()
         {
-            int id = Nota(9102, true);
+            int id = Nota(9102, true), baixada = Nota(9108, true);
+            Programa.Db.Dados.ToModify("UPDATE LANC_FIN SET STATUS = 'BT', DTEMISSAO = CURRENT_DATE - 1 WHERE IDREF = " + baixada);
             string mensagem;
             Assert.True(Programa.Db.NFEKCMS.Nfe.servicoNFe.Cancelar(9102, "1", "Cancelada direto no servico", out mensagem));
 
-            Operar(false, id);
+            Operar(false, id, baixada);
 
             Assert.Contains(Tela.Mensagens, m => m.Contains("101|Cancelamento de NF-e homologado"));
+            Assert.Contains(Tela.Mensagens, m => m.Contains("Nr. nota: 9108"));
             Assert.Equal("AB|7|AB", Linha("SELECT N.STATUS || '|' || N.CODSTATUSNFE || '|' || I.STATUS FROM NFFAT N JOIN NFFATITEM I ON I.IDNFFAT = N.IDNFFAT WHERE N.IDNFFAT = " + id));
+            Assert.Equal("AB|7|AB", Linha("SELECT N.STATUS || '|' || N.CODSTATUSNFE || '|' || I.STATUS FROM NFFAT N JOIN NFFATITEM I ON I.IDNFFAT = N.IDNFFAT WHERE N.IDNFFAT = " + baixada));
             Assert.Equal("BT|10.0000|1", Linha("SELECT P.STATUS || '|' || C.ESTOATU || '|' || (SELECT COUNT(*) FROM LANC_FIN WHERE IDREF = " + id + ") FROM PEDIDO P, CDPRODUTOS C WHERE P.CODPEDIDO = 909102 AND C.CODBARRA = 'P9102'"));
         }
 
@@ -190,6 +193,7 @@ namespace Tests.DALBEREN
             vendas.PathNFE = pasta;
             try
             {
+                Programa.Db.NFE.Nota(outroFormulario);
                 Operar(false, nfe, outroFormulario);
                 Assert.Equal("CA|7|CA,CA|1|CA", Linha("SELECT STRING_AGG(N.STATUS || '|' || N.CODSTATUSNFE || '|' || I.STATUS, ',' ORDER BY N.IDNFFAT) FROM NFFAT N JOIN NFFATITEM I ON I.IDNFFAT = N.IDNFFAT WHERE N.IDNFFAT IN (" + nfe + ", " + outroFormulario + ")"));
                 Assert.Equal(15m, Estoque(9107));
@@ -213,6 +217,7 @@ namespace Tests.DALBEREN
         {
             int id = Nota(9104, true);
             int recusadas = -1;
+            bool confirmavel = true;
             string protocolo = "", exibida = "", consultada = "";
             Tela.Durante(() => CartaCorrecao.Cadastrar(),
                 new Tela.Passo(f => f is Register, f =>
@@ -229,6 +234,11 @@ namespace Tests.DALBEREN
                 {
                     var frm = (frmCartaCorrecao)f;
                     TextBox nrNota = Tela.Campo<TextBox>(f, "txtNrNota");
+                    nrNota.Text = "9104";
+                    Tecla(nrNota, Keys.Return);
+                    nrNota.Text = "999999";
+                    Tecla(nrNota, Keys.Return);
+                    confirmavel = Tela.Campo<Button>(f, "btnConfirmar").Enabled;
                     nrNota.Text = "9104";
                     Tecla(nrNota, Keys.Return);
                     Tela.Campo<TextBox>(f, "txtCartaCorrecao").Text = "Peso errado";
@@ -249,6 +259,7 @@ namespace Tests.DALBEREN
                     f.Close();
                 }));
 
+            Assert.False(confirmavel);
             Assert.Contains(Tela.Mensagens, m => m.Contains("tamanho mínimo de 15 caracteres"));
             Assert.Equal(0, recusadas);
             Assert.StartsWith("135", protocolo);

@@ -235,12 +235,14 @@ namespace DALBEREN.Nota
                     }
                     else
                     {
+                        btnConfirmar.Enabled = false;
                         Msg.Warning("Nota não localizada!");
                         txtNrNota.Select();
                     }
                 }
                 else
                 {
+                    btnConfirmar.Enabled = false;
                     Msg.Warning("Nota não localizada!");
                     txtNrNota.Select();
                 }

@@ -362,7 +362,7 @@ namespace DALBEREN.Nota
                     string serieNfe = lstNotas.getField("SERIE", lstNotas.CheckedIndices[contMarcadas]).ToString();
                     bool notaFormNfe = checaFormNfe(idnffat);                    
 
-                    if (this.geraNFe && this.tipoNFe == Draberix.Solus.Param.enmTipoNFe.DRABERIX_NFE && notaFormNfe)
+                    if (this.geraNFe && this.tipoNFe == Draberix.Solus.Param.enmTipoNFe.DRABERIX_NFE && notaFormNfe && verificaTituloBT(idnffat))
                     {                        
                         //consulta os status da NFe na SEFAZ
                         string msgStatus;
@@ -403,8 +403,8 @@ namespace DALBEREN.Nota
                     //Verifica se existe título baixado para a nota que se pretende cancelar.
                     if (!verificaTituloBT(idnffat))
                     {
-                        // This check runs after the tax authority step above. A listed invoice is
-                        // skipped only for the local header, item, stock and financial updates.
+                        // The tax authority step above is skipped for such an invoice, so it stays
+                        // authorized there, as it stays open here.
                         lstTitulosBaixados.Add(codnota.ToString());
                     }
                     else if (nfeValida)
@@ -437,12 +437,12 @@ namespace DALBEREN.Nota
                             if (notaFormNfe)
                             {
                                 // If this call fails, the header status is put back and the whole
-                                // method returns at once, so later checked invoices are not
-                                // processed and the settled-title list is not shown.
+                                // method returns an error at once, so later checked invoices are
+                                // not processed and the settled-title list is not shown.
                                 if (!Global.db.NFE.Cancelamento(idnffat, "Cancelamento permitido pelo sistema", Global.db.SlsLgn.Usuario))
                                 {
                                     Global.db.Dados.ToModify(" UPDATE NFFAT SET STATUS = " + Global.db.dbU.QuotedStr(nfStatus) + " WHERE IDNFFAT = " + Global.db.dbU.QuotedStr(idnffat.ToString()));                                    
-                                    return false;
+                                    return true;
                                 }
                             }
 
