@@ -153,6 +153,7 @@ namespace Tests.DALBEREN
             item.Dado.CFOP.Codigo = "5102";
             item.Dado.CFOP.Apurar = true;
             item.CalcItem();
+            item.InfoItemCOFINS = new InfoItemCOFINS { IdCSTCOFINS = 1, VlrBaseCOFINS = 28.76m, PercValorCOFINS = 7.6m };
 
             var frm = new frmItemNF(item, TipoFinalidadeNFe.NfeNormal, 1) { StatusForm = enmStatusForm.Update };
             decimal icmsCalculado = 0, ipiCalculado = 0;
@@ -166,7 +167,9 @@ namespace Tests.DALBEREN
                 ipiCalculado = Tela.Campo<talsatorTextBox>(f, "txtVlrIpi").AsDecimal;
                 Tela.Campo<talsatorTextBox>(f, "txtVlrICMS").AsDecimal = 2.5m;
                 Chama(f, "txtValoresCalculados_Leave", Tela.Campo<talsatorTextBox>(f, "txtVlrICMS"), EventArgs.Empty);
-            }));
+                Chama(f, "btnInfoCOFINS_Click", f, EventArgs.Empty);
+                Tela.Campo<talsatorTextBox>(f, "txtAliqDifIcms").AsDecimal = 33.33m;
+            }), new Tela.Passo(f => f is frmNotaFiscalItemCOFINS, f => ((frmNotaFiscalItemCOFINS)f).ToConfirm()));
 
             Assert.True(ok);
             Assert.Equal(14.38m, frm.Itm.Calc.BaseICMS);
@@ -177,6 +180,8 @@ namespace Tests.DALBEREN
             Assert.Equal(2.5m, frm.Itm.Prdt.ICMS.Value);
             Assert.Equal(5m, frm.Itm.Calc.VlrIPI_INFO.Percent);
             Assert.Equal(0.80m, frm.Itm.Calc.VlrIPI_INFO.Value);
+            Assert.Equal(7.6m, frm.Itm.InfoItemCOFINS.PercValorCOFINS);
+            Assert.Equal(0m, frm.Itm.Prdt.Tributacao.pDif);
         }
 
         [Fact]

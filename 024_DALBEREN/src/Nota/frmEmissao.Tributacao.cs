@@ -136,9 +136,8 @@ namespace DALBEREN.Nota
 
         /// <summary>
         /// Reloads the saved items of invoice IdFat into clsNota.Fat.Itens and rebuilds the list of
-        /// origin documents in clsNota.SelDados. Any exception is logged with only its source, so a
-        /// failure partway through leaves the items read so far in place and skips the totals
-        /// recalculation.
+        /// origin documents in clsNota.SelDados. Any exception is logged with its source and passed
+        /// on to the form's load, which reports that the invoice could not be loaded.
         /// </summary>
         private void BuscaItensDB(int IdFat)
         {
@@ -480,6 +479,7 @@ namespace DALBEREN.Nota
             catch (Exception ex)
             {
                 Global.log.Save(" BuscaItensDB_" + ex.Source);
+                throw;
             }
         }//fim
 

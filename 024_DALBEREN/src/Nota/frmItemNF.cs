@@ -537,16 +537,16 @@ namespace DALBEREN.Nota {
 
             //Diferido
             if (cmbTributacao.SelectedValue != null) {
-                // Deferral values are kept only when characters 2 and 3 of the code are "51". Any
-                // other code zeroes them.
-                if (cmbTributacao.SelectedValue.ToString().Substring(1, 2) == "51") {
+                // Deferral values are kept only when the code ends in "51". Any other code zeroes
+                // the boxes, which calculaTributos then copies to the item.
+                if (cmbTributacao.SelectedValue.ToString().EndsWith("51")) {
                     Itm.Prdt.Tributacao.pDif = txtAliqDifIcms.AsDecimal;
                     Itm.Prdt.Tributacao.VLRICMSDIF = txtVlrDifIcms.AsDecimal;
                     Itm.Prdt.Tributacao.vICMSOp = txtVlrOperacaoDifIcms.AsDecimal;
                 } else {
-                    Itm.Prdt.Tributacao.pDif = 0;
-                    Itm.Prdt.Tributacao.VLRICMSDIF = 0;
-                    Itm.Prdt.Tributacao.vICMSOp = 0;
+                    txtAliqDifIcms.AsDecimal = 0;
+                    txtVlrDifIcms.AsDecimal = 0;
+                    txtVlrOperacaoDifIcms.AsDecimal = 0;
                 }
             }
 

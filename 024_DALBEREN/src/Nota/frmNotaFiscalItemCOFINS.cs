@@ -475,14 +475,16 @@ namespace DALBEREN.Nota
 			}
 
 
-			// Zero values leave the designer default "0,00" in place.
-			if (this.InfoCOFINS.VlrBaseCOFINS > 0)
-			{
-				this.txtValorBaseTotal.AsDecimal = this.InfoCOFINS.VlrBaseCOFINS;
-			}
+			// Zero values leave the designer default "0,00" in place. The rate goes in before the
+			// base, whose change recalculates from both boxes; the base is read from info, as
+			// that recalculation may have changed InfoCOFINS.
 			if (this.InfoCOFINS.PercValorCOFINS > 0)
 			{
 				this.txtPorcentagemValorCOFINS.AsDecimal = this.InfoCOFINS.PercValorCOFINS;
+			}
+			if (info.VlrBaseCOFINS > 0)
+			{
+				this.txtValorBaseTotal.AsDecimal = info.VlrBaseCOFINS;
 			}
 			if (this.InfoCOFINS.PercValorCOFINS > 0 || this.InfoCOFINS.VlrBaseCOFINS > 0)
 			{
