@@ -361,8 +361,9 @@ namespace DALBEREN.Nota
                     int codnota = lstNotas.getField("CODNOTA", lstNotas.CheckedIndices[contMarcadas]).ToInt();
                     string serieNfe = lstNotas.getField("SERIE", lstNotas.CheckedIndices[contMarcadas]).ToString();
                     bool notaFormNfe = checaFormNfe(idnffat);                    
+                    bool semTituloBaixado = verificaTituloBT(idnffat);
 
-                    if (this.geraNFe && this.tipoNFe == Draberix.Solus.Param.enmTipoNFe.DRABERIX_NFE && notaFormNfe && verificaTituloBT(idnffat))
+                    if (this.geraNFe && this.tipoNFe == Draberix.Solus.Param.enmTipoNFe.DRABERIX_NFE && notaFormNfe && semTituloBaixado)
                     {                        
                         //consulta os status da NFe na SEFAZ
                         string msgStatus;
@@ -401,7 +402,7 @@ namespace DALBEREN.Nota
                     }                    
 
                     //Verifica se existe título baixado para a nota que se pretende cancelar.
-                    if (!verificaTituloBT(idnffat))
+                    if (!semTituloBaixado)
                     {
                         // The tax authority step above is skipped for such an invoice, so it stays
                         // authorized there, as it stays open here.
